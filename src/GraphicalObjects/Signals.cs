@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+
+using Dataweb.NShape;
+using Dataweb.NShape.Advanced;
+
+namespace GraphicalObjects
+{
+    /// <summary>
+    /// One routed signal: its name, data type, clock flag, the ports it connects, and the node
+    /// chain of its route.
+    /// </summary>
+    public class Signals
+    {
+        private string name;
+        private Nodes startNode;
+        private string dataType;
+        private bool isClock;
+
+        private bool value;
+
+        private List<Ports> list = new List<Ports>();
+
+        public Signals()
+        {
+        }
+
+        public Signals(Nodes StartNode)
+        {
+            startNode = StartNode;
+        }
+
+        /// <summary>
+        /// Writes the signal as an XML fragment at two tabs of indent, with the route nodes at
+        /// depth 4. Text is placed between the tags without escaping. The start node must be set,
+        /// or this throws.
+        /// </summary>
+        public string GetXHDLString()
+        {
+            string xmls = "\t\t<Signal>\n";
+            xmls += "\t\t\t<Name>" + name + "</Name>\n";
+            xmls += "\t\t\t<DataType>" + dataType + "</DataType>\n";
+            xmls += "\t\t\t<IsClock>" + isClock.ToString() + "</IsClock>\n";
+            xmls += "\t\t\t<PortMap>\n";
+
+
+            for (int i = 0; i < list.Count; i++)
+            {
+                xmls += "\t\t\t\t<Map>\n";
+                xmls += "\t\t\t\t\t<PortName>" + list[i].GetName() + "</PortName>\n";
+                xmls += "\t\t\t\t\t<ModulePath>" + list[i].GetModulePath() + "</ModulePath>\n";
+                xmls += "\t\t\t\t</Map>\n";
+            }
+
+            xmls += "\t\t\t</PortMap>\n";
+            xmls += "\t\t\t<Route>\n";
+            xmls += startNode.GetXHDLString(4);
+
+            xmls += "\t\t\t</Route>\n";
+            xmls += "\t\t</Signal>\n";
+
+            return xmls;
+        }
+
+        public void WriteToConsole()
+        {
+            System.Console.WriteLine("Name: {0}, DataType: {1}, isClock: {2}", name, dataType, isClock);
+            System.Console.WriteLine("\nNodes:");
+            if (startNode != null)
+                startNode.WriteToConsole();
+        }
+
+        public void SetName(string NewName)
+        {
+            name = NewName;
+        }
+
+        public void SetValue(bool value)
+        {
+            this.value = value;
+        }
+
+        public void SetDataType(string NewDataType)
+        {
+            dataType = NewDataType;
+        }
+
+        public void AddPort(Ports Port)
+        {
+            list.Add(Port);
+        }
+
+        public void SetStartNode(Nodes StartNode)
+        {
+            startNode = StartNode;
+        }
+
+
+        /// <summary>
+        /// The index must be within 0 to GetPortCount() - 1, or the list indexer throws. A null
+        /// entry is returned as null.
+        /// </summary>
+        public Ports GetPort(int index)
+        {
+            if (list[index] == null)
+            {
+
+                return null;
+            }
+            else
+                return list[index];
+        }
+
+        public int GetPortCount()
+        {
+            return list.Count;
+        }
+
+        /// <summary>
+        /// Returns the stored list itself, so changes made by the caller change this signal.
+        /// </summary>
+        public List<Ports> GetPortList()
+        {
+            return list;
+        }
+
+        public string GetDataType()
+        {
+            return dataType;
+        }
+
+        public Nodes GetStartNode()
+        {
+            return startNode;
+        }
+
+        public void SetIsClock(bool IsClock)
+        {
+            isClock = IsClock;
+        }
+
+        public bool GetIsClock()
+        {
+            return isClock;
+        }
+
+        public string GetName()
+        {
+            return name;
+        }
+
+        public bool GetValue()
+        {
+            return value;
+        }
+
+        /// <summary>
+        /// Does nothing when no start node is set.
+        /// </summary>
+        public void Visualize(ref Diagram diagram, ref Project project)
+        {
+            if (startNode != null)
+                startNode.Visualize(ref diagram, ref project);
+        }
+
+    }
+
+}
