@@ -5,7 +5,6 @@ using Dataweb.NShape;
 using Dataweb.NShape.GeneralShapes;
 using System.Drawing.Drawing2D;
 using Dataweb.NShape.Advanced;
-using Dataweb.NShape.Layouting;
 
 
 

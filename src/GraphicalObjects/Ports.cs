@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using Dataweb.NShape;
 using Dataweb.NShape.Advanced;
 using Dataweb.NShape.GeneralShapes;
-using HDLVisualizer;
 using HDLVisualizerDefinitions;
-using HDLVisualizerScripts;
 
 namespace GraphicalObjects
 {

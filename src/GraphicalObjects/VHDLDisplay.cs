@@ -1,6 +1,5 @@
 using Dataweb.NShape;
 using Dataweb.NShape.Advanced;
-using HDLVisualizer;
 
 namespace GraphicalObjects
 {

@@ -1,6 +1,5 @@
 using Antlr.Runtime;
 using System.Windows.Forms;
-using VHDL2XML;
 
 namespace HDLVisualizerDefinitions
 {
