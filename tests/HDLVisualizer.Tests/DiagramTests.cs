@@ -13,11 +13,6 @@ namespace HDLVisualizer.Tests
 {
     public class DiagramTests
     {
-        public static string Data(string name)
-        {
-            return Path.Combine(Path.GetDirectoryName(typeof(DiagramTests).Assembly.Location), "data", name);
-        }
-
         /// <summary>Draws the modules at the given level as main's Visualize does and returns the diagram.</summary>
         public static Diagram Draw(List<Modules> modules, List<Modules> level, Modules parent)
         {
@@ -37,7 +32,7 @@ namespace HDLVisualizer.Tests
         [Fact]
         public void XhdlIsParsedAndDrawnWithModulesPortsAndSignals()
         {
-            XMLParser.ParseFile(Data("top.xhdl"), out List<Modules> modules, out List<Ports> ports, out List<Signals> signals, out string language);
+            XMLParser.ParseFile(TestData.Path("top.xhdl"), out List<Modules> modules, out List<Ports> ports, out List<Signals> signals, out string language);
             Assert.Equal("VHDL", language);
             Assert.Equal(3, modules.Count);
             Assert.Equal(6, ports.Count);
