@@ -218,7 +218,7 @@ namespace GraphicalObjects
                 // only by the recursive call.
                 if (mod.GetPath().StartsWith(path) && mod.GetPath().ToCharArray().Count(x => x == '.') == count)
                 {
-                    TreeNode child = new TreeNode(mod.GetName());
+                    TreeNode child = new TreeNode(mod.GetName()) { Tag = mod };
                     node.Nodes.Add(child);
                     SearchForModuleToTreeview(ref list, ref child, mod.GetPath(), count + 1);
                 }
@@ -236,7 +236,7 @@ namespace GraphicalObjects
             {
                 if (mod.GetPath().IndexOfAny(".".ToCharArray()) == -1)
                 {
-                    TreeNode node = new TreeNode(mod.GetName());
+                    TreeNode node = new TreeNode(mod.GetName()) { Tag = mod };
                     tree.Nodes.Add(node);
                     SearchForModuleToTreeview(ref list, ref node, mod.GetPath(), 1);
                 }

@@ -9,7 +9,7 @@ using Dataweb.NShape;
 using Dataweb.NShape.Advanced;
 using Dataweb.NShape.GeneralShapes;
 using HDLVisualizer;
-using HDLVisualizer.GraphicalObjects;
+using GraphicalObjects;
 
 
 
@@ -145,12 +145,12 @@ namespace HDLVisualizer
             string path = "";
             List<Modules> temp = new List<Modules>();
             Modules mod = null;
+            if (treeView1.SelectedNode == null) return;
             foreach (Modules module in list)
             {
 
-                // The match is by display name, so the first module with that name wins if names
-                // repeat. Double-clicking with no node selected throws.
-                if (module.GetName() == treeView1.SelectedNode.Text)
+                // Each tree node carries its module, so modules with the same name are told apart.
+                if (module == treeView1.SelectedNode.Tag)
                 {
                     // Depth is the number of dots in the dotted hierarchy path; children sit
                     // exactly one dot deeper.
@@ -164,11 +164,9 @@ namespace HDLVisualizer
               temp.Clear();
               foreach (Modules module2 in list)
              {
-                 // This is a plain prefix test, so a sibling whose path starts with the same text
-                 // (e.g. "top.a" and "top.ab") also matches when it has the right depth. When no
-                 // node name matched, path is "" and cnt is 0, so all modules with one dot are
-                 // shown.
-                 if (module2.GetPath().StartsWith(path))
+                 // The prefix ends with the dot, so a sibling whose path starts with the same text
+                 // (e.g. "top.a" and "top.ab") does not match.
+                 if (module2.GetPath().StartsWith(path + "."))
                  {
                         if (module2.GetPath().ToCharArray().Count(x => x == '.') == cnt + 1)
                         {
@@ -223,12 +221,11 @@ namespace HDLVisualizer
             {
                 // The parent is derived from the first module shown, so its path is cut twice:
                 // once to get the current parent, once more to get the grandparent. Example:
-                // "top.cpu.alu" gives "top".
+                // "top.cpu.alu" gives "top". When the current parent is a top module, the top
+                // level (no parent, paths without a dot) is shown.
                 Modules child = Initializator.GetActualList()[0];
-                int cnt;
+                int cnt = -1;
                 parentname = child.GetPath();
-                // A path with no dot, or a dot at index 0, is left as is, so at the top level the
-                // button reshows the same level.
                 if (parentname.LastIndexOf('.') > 0)
                 {
                     parentname = parentname.Remove(parentname.LastIndexOf('.'));
@@ -236,13 +233,13 @@ namespace HDLVisualizer
                 if (parentname.LastIndexOf('.') > 0)
                 {
                     parentname = parentname.Remove(parentname.LastIndexOf('.'));
+                    cnt = parentname.ToCharArray().Count(x => x == '.');
                 }
                 lst.Clear();
 
-                cnt = parentname.ToCharArray().Count(x => x == '.');
                 foreach (Modules module2 in list)
                 {
-                    if (module2.GetPath().StartsWith(parentname))
+                    if (cnt == -1 || module2.GetPath().StartsWith(parentname + "."))
                     {
                         if (module2.GetPath().ToCharArray().Count(x => x == '.') == cnt + 1)
                         {
@@ -268,6 +265,8 @@ namespace HDLVisualizer
 
     }
 }
+// An older copy of SystemC_SimContext (SystemC_SimContext.cs is the fuller one): left out of the build.
+#if OLD_SYSTEMC_SIMCONTEXT
 namespace HDLVisualizer.SystemCToXML
 {
     class SystemC_SimContext 
@@ -449,3 +448,4 @@ namespace HDLVisualizer.SystemCToXML
         }
     }
 }
+#endif

@@ -85,17 +85,20 @@ namespace HDLVisualizer
         {
             string Returnstr = "";
 
-            // Expects a drive-rooted path such as "C:\dir": the first character becomes the
-            // lowercase drive letter and the first three characters are dropped, so a path shorter
-            // than three characters throws.
+            // A drive-rooted path such as "C:\dir" gets the lowercase drive letter and loses its
+            // first three characters, so a path shorter than three characters throws. A rooted
+            // Linux path such as "/home/dir" needs no mount and only gets its spaces escaped.
             WindowsPath = WindowsPath.Trim();
             //takes in path strings that look like this x:\cygdrive
-            Returnstr += "/cygdrive/";
-            Returnstr += (char.ToLower(WindowsPath[0]));
-            Returnstr += '/';
+            if (WindowsPath[0] != '/')
+            {
+                Returnstr += "/cygdrive/";
+                Returnstr += (char.ToLower(WindowsPath[0]));
+                Returnstr += '/';
 
-            //remove inital drive letter and :
-            WindowsPath = WindowsPath.Remove(0, 3);
+                //remove inital drive letter and :
+                WindowsPath = WindowsPath.Remove(0, 3);
+            }
 
             int Spaceval = -1;
             int BSVal = -1;
@@ -193,7 +196,7 @@ namespace HDLVisualizer
             foreach (string path in FileNames)
             {
                 if (iscpp(path))
-                    textw.Write(path.Substring(path.LastIndexOf('\\') + 1) + " ");
+                    textw.Write(Path.GetFileName(path) + " ");
             }
             textw.WriteLine();
             textw.WriteLine();

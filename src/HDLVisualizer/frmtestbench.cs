@@ -730,9 +730,9 @@ namespace HDLVisualizer
             // with entity add gives dir\adder_add_tb.vhdl.
             string filename = Path.GetDirectoryName(code) + "\\" + Path.GetFileNameWithoutExtension(code) + "_" + SelectedEntity.Name + "_tb.vhdl";
 
-            File.WriteAllLines(filename, buffer);
+            System.IO.File.WriteAllLines(filename, buffer);
             // Returns the path on success, or the literal "Error", which callers compare against.
-            if (File.Exists(filename)) return filename; 
+            if (System.IO.File.Exists(filename)) return filename; 
             else return "Error";
         }
 
@@ -850,8 +850,8 @@ namespace HDLVisualizer
 
             // Unlike the VHDL file, the name depends only on the module, e.g. dir\counter_tb.v.
             string filename = Path.GetDirectoryName(code) + "\\" + SelectedModule.Name  + "_tb.v";
-            File.WriteAllLines(filename, buffer);
-            if (File.Exists(filename)) return filename; 
+            System.IO.File.WriteAllLines(filename, buffer);
+            if (System.IO.File.Exists(filename)) return filename; 
             else return "Error";
         }
 

@@ -5,17 +5,13 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using HDL_XML_Parser;
 using GraphicalObjects;
-using GraphicalObjects.Menu;
 using System.IO;
 using System.Diagnostics;
 
 using Dataweb.NShape;
 using Dataweb.NShape.Advanced;
-using Dataweb.NShape.Commands;
 using Dataweb.NShape.GeneralShapes;
 using Dataweb.NShape.Controllers;
-using Dataweb.NShape.Layouters;
-using SystemCToXML;
 
 namespace HDLVisualizer
 {
@@ -25,12 +21,19 @@ namespace HDLVisualizer
         /// This is the library name given to every VHDL design item added for parsing.
         /// </summary>
         public static string WorkingLibrary = "Work";
-        public static string SystemCLibraryDir = @"D:\skola\Teamovy projekt\trunk\lib\SystemC";
-        public static string CygwinBash = @"D:\cygwin\bin\bash.exe";
+        /// <summary>
+        /// The SystemC library (stubs/SystemC of this repository, five levels above the program's
+        /// bin/Debug/net48 folder) and the bash that runs its make script.
+        /// </summary>
+        public static string SystemCLibraryDir = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs/SystemC"));
+        public static string CygwinBash = "/bin/bash";
         /// <summary>
         /// This is the file name the SystemC flow is expected to produce in the working directory.
         /// </summary>
         public static string SystemCXHDLFileName = "generated_xml.xhdl";
+        public static string GHDLPath = "ghdl";
+        public static string IcarusVerilogPath = "iverilog";
+        public static string GTKWavePath = "gtkwave";
 
         /// <summary>
         /// These public static limits start at 0. They are read each time a diagram or a submodule
@@ -95,7 +98,7 @@ namespace HDLVisualizer
                     MessageBox.Show("Create or select a " + dialog.type + " project!");
                 else
                 {
-                    SelectedProject.AddSourceFile(SelectedProject.getPath() + "\\" + dialog.name + ".vhdl");
+                    SelectedProject.AddSourceFile(SelectedProject.getPath() + "\\" + dialog.name + (dialog.type == "vhdl" ? ".vhdl" : dialog.type == "verilog" ? ".v" : ".cpp"));
                     SelectedTab.RefreshList();
                     checkSyntaxToolStripMenuItem.Enabled = true;
                     generateXHDLToolStripMenuItem.Enabled = true;
@@ -245,9 +248,8 @@ namespace HDLVisualizer
                         SelectedProject.GetSystemCContext().SetSystemC_Library(SystemCLibraryDir);
                         SelectedProject.GetSystemCContext().SetFileNames(open.FileNames);
                         string workingDir = new string(open.FileNames[0].ToCharArray());
-                        // FileNames holds full paths, so a backslash is present. "C:\d\top.cpp"
-                        // leaves "C:\d".
-                        workingDir = workingDir.Remove(open.FileNames[0].LastIndexOf('\\'));
+                        // FileNames holds full paths: "/d/top.cpp" leaves "/d".
+                        workingDir = Path.GetDirectoryName(open.FileNames[0]);
                         SelectedProject.GetSystemCContext().SetWorkingDir(workingDir);
                     }
                     else
@@ -788,7 +790,7 @@ namespace HDLVisualizer
                 XMLProject.Save(xhdlPath);
             }
             else
-                xhdlPath = SelectedProject.GetSystemCContext().GetWorkingDir() + "\\" + SystemCXHDLFileName;
+                xhdlPath = Path.Combine(SelectedProject.GetSystemCContext().GetWorkingDir(), SystemCXHDLFileName);
 
             SelectedProject.addXHDL(xhdlPath);
             SelectedTab.RefreshList();
@@ -828,7 +830,6 @@ namespace HDLVisualizer
             Dataweb.NShape.Project nshapeProject = new Dataweb.NShape.Project();
             Dataweb.NShape.Diagram diagram = new Dataweb.NShape.Diagram(SelectedProject.getName());
             VHDLDisplay display = new VHDLDisplay();
-            this.Text = nshapeProject.IsOpen.ToString();
             PositionGenerator generator = new PositionGenerator();
             DisplayInitializator initializator = new DisplayInitializator(ref diagram, ref nshapeProject, ref repository, ref modules, SelectedProject.getName(), parent);
 

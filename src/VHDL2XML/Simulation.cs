@@ -40,7 +40,10 @@ namespace VHDL2XML
                 return "Syntax checked successfully.";
         }
 
-        public string GHDLtoVCD(string file, string entity, int time)
+        /// <summary>
+        /// The design and its test bench are analysed together, as GHDL needs both in one run.
+        /// </summary>
+        public string GHDLtoVCD(string file, string entity, int time, string testbench = "")
         {
             string argument, output;
             string path = System.Environment.CurrentDirectory.ToString();
@@ -49,7 +52,7 @@ namespace VHDL2XML
             // with a .vcd extension.
             string fileNameWithoutExt = file.Substring(0, file.LastIndexOf('.'));
             string fileVCD = fileNameWithoutExt + ".vcd";
-            argument = "-c " +'"'+ file +'"'+ " -r " + entity + " --stop-time=" + time + "ns " + "--vcd=" + '"' + fileVCD + '"';
+            argument = "-c " +'"'+ file +'"'+ (testbench != "" ? " \"" + testbench + "\"" : "") + " -r " + entity + " --stop-time=" + time + "ns " + "--vcd=" + '"' + fileVCD + '"';
             
             Process cmd = new Process();
             ProcessStartInfo cmdInfo = new ProcessStartInfo(path + @"lib\ghdl\bin\ghdl.exe");
