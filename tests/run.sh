@@ -4,6 +4,7 @@ set -o pipefail
 cd "$(dirname "$0")/.."
 dotnet build HDLVisualizer.slnx -nologo -v q || exit 1
 out=tests/HDLVisualizer.Tests/bin/Debug/net48
+bash start.sh --layout
 export MONO_IOMAP=all
 xvfb-run -a mono "$out/runner/xunit.console.exe" "$out/HDLVisualizer.Tests.dll" -parallel none -noshadow -xml "$out/results.xml"
 rc=$?

@@ -290,8 +290,6 @@ namespace HDLVisualizer
             this.clock1.Size = new System.Drawing.Size(121, 20);
             this.clock1.TabIndex = 29;
             this.clock1.TextChanged += new System.EventHandler(this.TimeChanged);
-            this.clock1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.value1_KeyDown);
-            this.clock1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.value1_KeyPress);
             // 
             // clock2
             // 
@@ -302,8 +300,6 @@ namespace HDLVisualizer
             this.clock2.Size = new System.Drawing.Size(121, 20);
             this.clock2.TabIndex = 30;
             this.clock2.TextChanged += new System.EventHandler(this.TimeChanged);
-            this.clock2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.value1_KeyDown);
-            this.clock2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.value1_KeyPress);
             // 
             // autoclock
             // 

@@ -282,7 +282,7 @@ namespace HDLVisualizer
                 str = ev.signal + " <= ";
                 for (int i = 0; i < ev.values.Count; i++)
                 {
-                    str += "'" + ev.values[i] + "' after " + ev.times[i] + " ns,";
+                    str += (ev.values[i].Length > 1 ? "\"" + ev.values[i] + "\"" : "'" + ev.values[i] + "'") + " after " + ev.times[i] + " ns,";
                 }
                 // Removes the trailing comma left by the last waveform element.
                 str = str.Substring(0, str.Length - 1);
@@ -398,10 +398,11 @@ namespace HDLVisualizer
                 int min = lastTime / 100;
                 int max = lastTime / 10;
                 if (min == 0) min = 1;
+                if (max <= min) max = min + 1;
 
                 // Delays are relative, so the remaining budget is decreased by each one until it
-                // is used up.
-                while (lastTime > 0)
+                // is used up. Events need an input that is not the auto clock.
+                while (lastTime > 0 && SelectedModule.PortList.Exists(p => p.GetPortType() == PortType.input && !(autoclock.Checked && p.GetName() == autoclocksignal.Text)))
                 { 
                     port = null;
                     // Keeps drawing random ports until it finds an input that is not the auto
@@ -413,8 +414,8 @@ namespace HDLVisualizer
                     ev1 = new VerilogEvent();
                     ev1.signal = port.GetName();
                     time = r.Next(min, max);
-                    // The delay is capped below the remaining budget.
-                    if (time > lastTime) time = lastTime - 1;
+                    // The delay is capped at the remaining budget.
+                    if (time > lastTime) time = lastTime;
                     ev1.time = time.ToString();
 
                     v = r.Next(2);
@@ -570,8 +571,7 @@ namespace HDLVisualizer
                             if (str.Equals("Error")) MessageBox.Show("Error occured!");
                             else MessageBox.Show("TestBech created succesfully!");
 
-                            // The returned path, or "Error", is passed on as the file to add.
-                            project.AddSourceFile(str);
+                            if (!str.Equals("Error")) project.AddSourceFile(str);
 
                         }
                         else
@@ -586,12 +586,11 @@ namespace HDLVisualizer
                             Close();
                             if (str.Equals("Error")) MessageBox.Show("Error occured!");
                             else MessageBox.Show("TestBech created succesfully!");
-                            project.AddSourceFile(str);
+                            if (!str.Equals("Error")) project.AddSourceFile(str);
 
                         }
                         else
                             MessageBox.Show("No events defined!", "Error");
-                        CreateTestbenchVerilog();
                         break;
                     case ".cpp":
                         detectedcode.Text = "Detected code: SystemC";
@@ -716,7 +715,7 @@ namespace HDLVisualizer
                 str = "STIMULUS" + brojac + ": " + ev.signal + " <=";
                 for (int i = 0; i < ev.times.Count; i++)
                 {
-                    str += " '" + ev.values[i] + "' after " + ev.times[i] + " ns,";
+                    str += " " + (ev.values[i].Length > 1 ? "\"" + ev.values[i] + "\"" : "'" + ev.values[i] + "'") + " after " + ev.times[i] + " ns,";
                 }
                 str = str.Substring(0, str.Length - 1);
                 str += ";";
@@ -728,7 +727,7 @@ namespace HDLVisualizer
 
             // The name is built from the directory, source name and entity, e.g. dir\adder.vhdl
             // with entity add gives dir\adder_add_tb.vhdl.
-            string filename = Path.GetDirectoryName(code) + "\\" + Path.GetFileNameWithoutExtension(code) + "_" + SelectedEntity.Name + "_tb.vhdl";
+            string filename = Path.Combine(Path.GetDirectoryName(code), Path.GetFileNameWithoutExtension(code) + "_" + SelectedEntity.Name + "_tb.vhdl");
 
             System.IO.File.WriteAllLines(filename, buffer);
             // Returns the path on success, or the literal "Error", which callers compare against.
@@ -795,7 +794,7 @@ namespace HDLVisualizer
                 ev = ve;
                 // Events are written in list order, and each # delay counts from the previous
                 // statement.
-                str = "#" + ev.time + " " + ev.signal + " = " + ev.value + ";";
+                str = "#" + ev.time + " " + ev.signal + " = " + (ev.value.Length > 1 ? ev.value.Length + "'b" + ev.value : ev.value) + ";";
                 buffer.Add(str);
             }
 
@@ -813,8 +812,9 @@ namespace HDLVisualizer
                     int min = Convert.ToInt32(interval2.Text) / 30;
                     if (min == 0) min = 1;
                     int max = Convert.ToInt32(interval2.Text) / 15;
+                    if (max <= min) max = min + 1;
                     Random r = new Random();
-                    clk1 = r.Next(Convert.ToInt32(interval2.Text)/100, 100).ToString();
+                    clk1 = r.Next(min, max).ToString();
                     clk2 = r.Next(10, 100).ToString();
                     clSignal = autoclocksignal.SelectedItem.ToString();
                 }
@@ -849,7 +849,7 @@ namespace HDLVisualizer
             buffer.Add("endmodule");
 
             // Unlike the VHDL file, the name depends only on the module, e.g. dir\counter_tb.v.
-            string filename = Path.GetDirectoryName(code) + "\\" + SelectedModule.Name  + "_tb.v";
+            string filename = Path.Combine(Path.GetDirectoryName(code), SelectedModule.Name  + "_tb.v");
             System.IO.File.WriteAllLines(filename, buffer);
             if (System.IO.File.Exists(filename)) return filename; 
             else return "Error";

@@ -695,9 +695,9 @@ namespace HDLVisualizer
                 VHDL2XML.Simulation simulation = new VHDL2XML.Simulation();
                 if (System.IO.File.Exists(ghdlPath))
                 {
-                    // The path is quoted so spaces survive the command line. A report containing
-                    // "success" counts as no errors.
-                    report = simulation.GHDLSyntax("\"" + SelectedProject.getAllFiles()[SelectedTab.SourceFiles.SelectedIndex].getPath() + "\"");
+                    // GHDLSyntax quotes the path, so spaces survive the command line. A report
+                    // containing "success" counts as no errors.
+                    report = simulation.GHDLSyntax(SelectedProject.getAllFiles()[SelectedTab.SourceFiles.SelectedIndex].getPath());
                     if (report.IndexOf("success") != -1)
                         MessageBox.Show("REPORT: NO ERRORS !\n" + report);
                     else
@@ -725,6 +725,8 @@ namespace HDLVisualizer
         private void generateXHDLToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string xhdlPath;
+            try
+            {
             switch (SelectedProject.getType())
             {
                 case "vhdl":
@@ -770,6 +772,13 @@ namespace HDLVisualizer
                             new XElement("Ports"),
                             new XElement("Signals")));
                     break;
+            }
+            }
+            catch (Exception ex)
+            {
+                // A design the parsers cannot turn into XHDL is reported, and nothing is saved.
+                MessageBox.Show(ex.Message, "Generate XHDL");
+                return;
             }
 
             // XMLProject is filled only for VHDL and Verilog, so only those save it here. SystemC
@@ -977,8 +986,8 @@ namespace HDLVisualizer
             string gtkwavePath = baseDir + "lib\\iverilog\\bin\\gtkwave.exe";
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();
-            // Both the program path and the VCD path are quoted so spaces survive.
-            startInfo.FileName = "\"" + gtkwavePath + "\"";
+            // The VCD path is quoted so spaces survive.
+            startInfo.FileName = gtkwavePath;
             startInfo.Arguments = "\"" + vcd_file + "\"";
             process.StartInfo = startInfo;
             process.Start();

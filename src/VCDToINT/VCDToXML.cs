@@ -87,15 +87,18 @@ namespace VCDToINT
                 ParseVersion(vcd, ref i);
                 ParseTimeScale(vcd, ref i);
 
-                // Skips declarations that appear before any $scope without recording them. Each
-                // one is six tokens: $var wire size id name $end.
+                // Skips declarations outside any $scope without recording them, here and after
+                // each top-level scope. Each one is six tokens: $var wire size id name $end.
                 ParseVarsVHDL(vcd, ref i);
                        
                 // Type -1 is the ANTLR end-of-file token type. The loop relies on the tree ending
                 // with it, and on every branch below advancing i, so that it stops there.
                 while (((CommonTree)vcd.Children[i]).Type != -1)
                     if (((CommonTree)vcd.Children[i]).Type == TOKEN_SCOPE)
-                        ParseScope(vcd, ref i);        
+                    {
+                        ParseScope(vcd, ref i);
+                        ParseVarsVHDL(vcd, ref i);
+                    }
                     else break;
 
                 // If $enddefinitions is missing, i is left as is and the value loop starts at that
@@ -397,8 +400,9 @@ namespace VCDToINT
             if (((CommonTree)tree.Children[index]).Type == TOKEN_SCOPE)
             {
                 // ParseVars and ParseScope call each other, so a scope that follows a variable
-                // list in the same parent is still parsed.
+                // list in the same parent is still parsed, and so are variables after that scope.
                 ParseScope(tree, ref index);
+                if (((CommonTree)tree.Children[index]).Type == TOKEN_VARS) ParseVars(tree, ref index);
             }
         }
 
@@ -464,7 +468,6 @@ namespace VCDToINT
                     else if (_vars[i].ID == ((CommonTree)tree.Children[index + 1]).Text)
                     {
                         _vars[i].AddValue(_currenttime, ((CommonTree)tree.Children[index]).Text);
-                        i++;
                     }
                 }
             }

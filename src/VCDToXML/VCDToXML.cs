@@ -107,12 +107,16 @@ namespace VCDToXML
                 // follows.
                 ParseVersion(t,ref i);
                 ParseTimeScale(t, ref i);
-                // Top-level $var declarations before any $scope are skipped without being stored,
-                // because a stored variable needs an enclosing scope.
+                // Top-level $var declarations, before or after a $scope, are skipped without being
+                // stored, because a stored variable needs an enclosing scope.
                 ParseVarsVHDL(t,ref i);
 
                 // parse all scope and variable declarations in VCD file
-                while (t.Children[i].Type != -1 && t.Children[i].Type == SCOPE) ParseScope(t, ref i);
+                while (t.Children[i].Type != -1 && t.Children[i].Type == SCOPE)
+                {
+                    ParseScope(t, ref i);
+                    ParseVarsVHDL(t, ref i);
+                }
  
                 // parse enddefinitions and first value timestamp or "$dump" token  (end of parse is checked by data following in tokens)
                 ParseEnddefinitions(t, ref i);
@@ -497,8 +501,12 @@ namespace VCDToXML
             ;
 
             // A scope can follow variables of the enclosing scope, and is parsed here before that
-            // scope's $upscope.
-            if (tree.Children[index].Type == SCOPE) ParseScope(tree, ref index);
+            // scope's $upscope, and so are the variables after it.
+            if (tree.Children[index].Type == SCOPE)
+            {
+                ParseScope(tree, ref index);
+                if (tree.Children[index].Type == VAR) ParseVars(tree, ref index);
+            }
 
 
 
@@ -556,9 +564,6 @@ namespace VCDToXML
                     else if ((_vars[i].ID == ((CommonTree) tree.Children[index + 1]).Text))
                         {
                             _vars[i].AddValue(_currenttime, ((CommonTree) tree.Children[index]).Text);
-                            // After a vector match the loop counter skips the next variable, so
-                            // that variable is not compared against this token.
-                            ++i;
                         }
                 }
             }

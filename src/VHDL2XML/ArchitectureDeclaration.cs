@@ -2,16 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using Dataweb.NShape;
-using Dataweb.NShape.Advanced;
-using Dataweb.NShape.Layouters;
-using Dataweb.NShape.GDI.VHDLComponents;
-
 using Antlr.Vhdl;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
-
-using VhdlCombine;
 
 
 

@@ -17,8 +17,8 @@ namespace VHDL2XML
         /// compares against them, so they must match the lexer and parser built from that grammar.
         /// </summary>
         private const int ENTITY_DECLARATION = 120;
-        private const int PACKAGE_DECLARATION = 209;
-        private const int PACKAGE_BODY_DECLARATION = 277;
+        private const int PACKAGE_DECLARATION = 277;
+        private const int PACKAGE_BODY_DECLARATION = 274;
         private const int ARCHITECTURE_DECLARATION = 134;
         private const int CT_COMPONENT_DECLARATION = 140;
         private const int CT_SIGNAL_DECLARATION = 139;
@@ -443,9 +443,9 @@ namespace VHDL2XML
             if (tree.Type == CT_COMPONENT_DECLARATION)
             {
                 ComponentDeclaration component = new ComponentDeclaration();
+                component.Name = GrammarTreeToString.ToMyString(tree.GetChild(0));
                 component.LibraryName = library;
                 component.PackageName = package;
-                component.Name = GrammarTreeToString.ToMyString(tree.GetChild(0));
                 component.Ports = new List<EntityPort>();
                 for (int i = 0; i < tree.ChildCount; i++)
                 {
@@ -572,7 +572,7 @@ namespace VHDL2XML
 
         /// <summary>
         /// Exports only top-level architectures as roots and reaches the rest by recursing through
-        /// their instances. Returns null if any port map cannot be matched to its entity's ports.
+        /// their instances. Throws if any port map cannot be matched to its entity's ports.
         /// </summary>
         public XDocument GenerateXML()
         {
@@ -709,7 +709,8 @@ namespace VHDL2XML
                         // spaces.
                         buffer = buffer.Substring(0, buffer.Length - 1);
                         string[] list = buffer.Split(' ');
-                        p = 0;
+                        // In a named map each formal is followed by its actual; the actuals are read.
+                        p = list.Length == 2 * temp[i].Instances[k].EntityInstance.Ports.Count ? 1 : 0;
                         int pom_r=0;
                         while (p < list.Length)
                         {
@@ -758,14 +759,13 @@ namespace VHDL2XML
                             bod = 0;
                             // A token count equal to the port count is read as positional, one
                             // token per port. Twice the port count is read as formal and actual
-                            // pairs, two tokens per step. Any other count aborts the whole export
-                            // with null.
+                            // pairs, two tokens per step. Any other count aborts the whole export.
                             if (list.Length == temp[i].Instances[k].EntityInstance.Ports.Count)
                                 p++;
                             else if (list.Length == 2 * temp[i].Instances[k].EntityInstance.Ports.Count)
                                 p += 2;
                             else
-                                return null;
+                                throw new Exception("The port map of instance " + temp[i].Instances[k].InstanceName + " does not match the ports of entity " + temp[i].Instances[k].EntityName + ".");
                             pom_r++;
                         }
                         // Recurses depth-first into the child instance with its dotted path, for
@@ -851,9 +851,9 @@ namespace VHDL2XML
             // signals.
             if (comp.ArchitectureInstance.IsStructure)
             {
-                string addin = "";
                 for (int j = 0; j < comp.ArchitectureInstance.Signals.Count; j++)
                 {
+                    string addin = "";
                     XElement signal = new XElement("Signal",
                        new XElement("Name", comp.ArchitectureInstance.Signals[j].Name),
                        new XElement("DataType", comp.ArchitectureInstance.Signals[j].Type),
@@ -908,7 +908,7 @@ namespace VHDL2XML
                     buffer = GrammarTreeToString.ToMyString3(comp.ArchitectureInstance.Instances[k].VHDLPortMap);
                     buffer = buffer.Substring(0, buffer.Length - 1);
                     string[] list = buffer.Split(' ');
-                    p = 0;
+                    p = list.Length == 2 * comp.ArchitectureInstance.Instances[k].EntityInstance.Ports.Count ? 1 : 0;
                     int pom_r = 0;
                     while (p < list.Length)
                     {

@@ -687,7 +687,7 @@ namespace VerilogToXML
             }
             catch (Exception e)
             {
-                throw e;
+                throw;
             }
 
             index++;
@@ -753,7 +753,7 @@ namespace VerilogToXML
             }
             catch (Exception e)
             {
-                throw e;
+                throw;
             }
 
             index++;

@@ -43,7 +43,7 @@ namespace VerilogToXML
 
         public PortType GetPortType() { return _type; }
         public string GetPortXVHDLmode() { switch (_type) { case PortType.input: return "IN"; case PortType.output: return "OUT"; case PortType.inout: return "INOUT"; default: return ""; } }
-        public string GetPortXVerilogMode() { switch (_type) { case PortType.input: return "input"; case PortType.output: return "output"; case PortType.inout: return "inout"; default: return ""; } }
+        public string GetPortXVerilogMode() { switch (_type) { case PortType.input: return "in"; case PortType.output: return "out"; case PortType.inout: return "inout"; default: return ""; } }
         public void SetPortType(PortType value) { _type = value; }
 
         private string _name;

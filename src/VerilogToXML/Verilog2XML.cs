@@ -79,7 +79,6 @@ namespace VerilogToXML
         /// </summary>
         public void Parse()
         {
-            // The catch only rethrows, and "throw e" resets the stack trace to this method.
             try
             {
                 // Clearing here makes a second Parse rebuild both lists from every added file
@@ -97,7 +96,14 @@ namespace VerilogToXML
                 if (ProgressChanged != null) ProgressChanged(this, new EventArgs());
                 
                 VerilogParser parser = new VerilogParser(tokens);
+                StringWriter errors = new StringWriter();
+                lex.TraceDestination = errors;
+                parser.TraceDestination = errors;
                 CommonTree tree = (CommonTree)parser.source_text().Tree;
+                // The lexer and the parser recover from most errors without leaving a type-0
+                // node, so any error message they wrote aborts the parse.
+                if (errors.ToString().Length > 0)
+                    throw new Exception("Error: Syntax error!\r\n" + errors);
 
                 // The loop walks the flat children of the root. The inner while loops move i
                 // forward past a bracketed span, from an opening token type to its matching
@@ -156,7 +162,7 @@ namespace VerilogToXML
             }
             catch (Exception e)
             {
-                throw e;
+                throw;
             }
         }
 
@@ -176,7 +182,7 @@ namespace VerilogToXML
             }
             catch (Exception e)
             {
-                throw e;
+                throw;
             }
             _modules.Add(m);
             // Returns the new count, which is 1-based. Both callers ignore it.
@@ -198,7 +204,7 @@ namespace VerilogToXML
             }
             catch (Exception e)
             {
-                throw e;
+                throw;
             }
             _primitives.Add(p);
             return _primitives.Count;
@@ -255,12 +261,14 @@ namespace VerilogToXML
                     module.ParsePrimitiveInstance(tree, i, GetPrimitive(tree.GetChild(i).Text));
                 }
 
-                // Types 116 to 141 are built-in gate keywords. The child after the keyword is
-                // taken as the instance name, and ports start at i+2.
+                // Types 116 to 141 are built-in gate keywords. The identifier after the keyword is
+                // taken as the instance name, and ports start at i+2; an unnamed gate is named
+                // after its keyword, and its ports start at i+1.
                 if (tree.GetChild(i).Type > 115 && tree.GetChild(i).Type < 142)
                 {
-                    PrimitiveInstance pIns = new PrimitiveInstance(tree.GetChild(i + 1).Text, tree.GetChild(i).Text, module);
-                    pIns.ParsePortList(tree, i + 2);
+                    bool named = tree.GetChild(i + 1).Type == 19;
+                    PrimitiveInstance pIns = new PrimitiveInstance(tree.GetChild(named ? i + 1 : i).Text, tree.GetChild(i).Text, module);
+                    pIns.ParsePortList(tree, named ? i + 2 : i + 1);
                     module.ModuleInstanceList.Add(pIns);
                 }
             }
@@ -279,15 +287,14 @@ namespace VerilogToXML
             System.Diagnostics.Process process = new System.Diagnostics.Process();
             process.StartInfo.CreateNoWindow = true;
             process.StartInfo.UseShellExecute = false;
-            process.StartInfo.FileName = "\"" + iverilog_exe + "\"";
+            process.StartInfo.FileName = iverilog_exe;
             process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
             process.StartInfo.Arguments = "\"" + file + "\"";
             process.StartInfo.RedirectStandardError = true;
             process.Start();
 
-            // ReadToEnd already drains the error stream, so the ReadLine loop below sees only null
-            // and never returns false.
-            string err = process.StandardError.ReadToEnd();
+            // Any output on the error stream counts as a syntax error.
+            string err;
             while ((err = process.StandardError.ReadLine()) != null) //reading the error stream
             {
                 if (err.Length > 0)
@@ -311,9 +318,9 @@ namespace VerilogToXML
         {
             string err;
 
-            // An empty testbench_file still reaches CheckSyntax, which then runs the compiler with
-            // an empty quoted argument.
-            if (CheckSyntax(verilog_file) && CheckSyntax(testbench_file))
+            // A test bench alone does not compile without its design, so it is checked by the
+            // compile below.
+            if (CheckSyntax(verilog_file))
             {
 
                 //Environment.CurrentDirectory - HDLVisualizer\bin\Debug
@@ -345,10 +352,10 @@ namespace VerilogToXML
                 indexend = allTxt.IndexOf('\"', index + 1);
                 // For $dumpfile("wave.vcd") the text between the first two quotes after the
                 // keyword is wave.vcd.
-                vcd_file = Path.GetDirectoryName(vcd_file) + "\\" + allTxt.Substring(index + 1, indexend - index - 1);
+                vcd_file = Path.Combine(Path.GetDirectoryName(vcd_file), allTxt.Substring(index + 1, indexend - index - 1));
             }
             else
-                vcd_file=Path.GetDirectoryName(vcd_file) + "\\dump.vcd";
+                vcd_file = Path.Combine(Path.GetDirectoryName(vcd_file), "dump.vcd");
 
             bool isChanged = false;
             if (testbench_file == "")
@@ -460,7 +467,7 @@ namespace VerilogToXML
             System.Diagnostics.Process process = new System.Diagnostics.Process();
             process.StartInfo.CreateNoWindow = true;
             process.StartInfo.UseShellExecute = false;
-            process.StartInfo.FileName = "\"" + iverilog_exe + "\"";
+            process.StartInfo.FileName = iverilog_exe;
             process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
             process.StartInfo.RedirectStandardError = true;
             // When there is no testbench, the empty quoted argument is still passed to the
@@ -480,14 +487,14 @@ namespace VerilogToXML
             process = new System.Diagnostics.Process();
             process.StartInfo.CreateNoWindow = true;
             process.StartInfo.UseShellExecute = false;
-            process.StartInfo.FileName = "\"" + vvp_exe + "\"";
+            process.StartInfo.FileName = vvp_exe;
             process.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
             process.StartInfo.RedirectStandardError = true;
             process.StartInfo.RedirectStandardOutput = true;
             // Runs the simulator with -n. The working directory is the design file's folder, which
             // is where a relative $dumpfile path lands and matches vcd_file.
             process.StartInfo.Arguments = "-n \"" + vvp_file + "\"";
-            process.StartInfo.WorkingDirectory = verilog_file.Substring(0, verilog_file.LastIndexOf('\\'));
+            process.StartInfo.WorkingDirectory = Path.GetDirectoryName(verilog_file);
             process.Start();
 
             err = process.StandardError.ReadToEnd();
@@ -535,7 +542,7 @@ namespace VerilogToXML
                         }
                     }
                 }
-                if (istopmodule && (m1.ModuleInstanceList.Count > 0)) topmodules.Add(m1);
+                if (istopmodule) topmodules.Add(m1);
             }
 
             return topmodules;

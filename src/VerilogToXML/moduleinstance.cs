@@ -29,7 +29,7 @@ public class ModuleInstance
     protected const int TokenRbracket = 13;
     protected const int TokenNumber = 15;
     protected const int TokenIdentifier = 19;
-    protected const int TokenLparen = 31;
+    protected const int TokenLparen = 5;
     protected const int TokenOtherIdentifier = 52;
 
     public Module Module;
@@ -340,10 +340,10 @@ public class ModuleInstance
             if (tree.GetChild(index).Type == TokenLparen)
                 index++;
 
-            // DOT means named mapping, an identifier means positional by order, and a number means
-            // a constant.
+            // DOT means named mapping, an identifier or a concatenation means positional by order,
+            // and a number means a constant.
             if (tree.GetChild(index).Type == TokenDot) return ParseNamedMapping(tree, index);//zde je potreba vysetrit aliasy
-            if (tree.GetChild(index).Type == TokenIdentifier || tree.GetChild(index).Type == TokenOtherIdentifier)
+            if (tree.GetChild(index).Type == TokenIdentifier || tree.GetChild(index).Type == TokenOtherIdentifier || tree.GetChild(index).Type == TokenLbrace)
                 return ParseImplicitMapping(tree, index, order);
             if (tree.GetChild(index).Type == TokenNumber)
                 return ParseConstant(tree, index, order);
@@ -352,7 +352,7 @@ public class ModuleInstance
         }
         catch (Exception e)
         {
-            throw e;
+            throw;
         }
     }
 

@@ -1,0 +1,168 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Dataweb.NShape;
+using Dataweb.NShape.GeneralShapes;
+using GraphicalObjects;
+using Xunit;
+
+namespace HDLVisualizer.Tests
+{
+    /// <summary>
+    /// The design jobs as the main window runs them: Generate XHDL and Visualize (with double-click
+    /// expansion), Check syntax, Create testbench, Simulate and Visualize in scheme.
+    /// </summary>
+    public class JobsTests
+    {
+        /// <summary>A project of the type holding a copy of data/program/top.(vhdl|v), selected in its tab.</summary>
+        private static Project OpenDesign(ProgramDriver program, string type)
+        {
+            string dir = ProgramDriver.TempDir();
+            string source = Path.Combine(dir, type == "vhdl" ? "top.vhdl" : "top.v");
+            System.IO.File.Copy(TestData.Path(type == "vhdl" ? "program/top.vhdl" : "program/top.v"), source);
+            Project project = new Project("top", type, dir);
+            project.AddSourceFile(source);
+            program.AddProject(project);
+            return project;
+        }
+
+        private static VHDLDisplay Display(ProgramDriver program)
+        {
+            return (VHDLDisplay)program.Field<TabPageProject>("SelectedTab").tabControl2.SelectedTab.Controls[0];
+        }
+
+        private static Diagram Drawn(VHDLDisplay display)
+        {
+            return display.DiagramSetController.Project.Repository.GetDiagrams().Single();
+        }
+
+        private static void DoubleClick(VHDLDisplay display, Box box)
+        {
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(display, new object[] { new MouseEventArgs(MouseButtons.Left, 2, box.X, box.Y, 0) });
+        }
+
+        /// <summary>Enters the tools' layout made by start.sh: the code finds lib\ at the current directory minus 9 characters.</summary>
+        private static void EnterToolLayout()
+        {
+            string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(JobsTests).Assembly.Location), "../../../../.."));
+            Environment.CurrentDirectory = Path.Combine(root, "run", "bin", "Debug");
+            // GHDL's work library of earlier runs would warn of units defined again.
+            System.IO.File.Delete("work-obj93.cf");
+        }
+
+        [Theory]
+        [InlineData("vhdl")]
+        [InlineData("verilog")]
+        public void GeneratedXhdlIsDrawnAndModulesExpandOnDoubleClick(string type)
+        {
+            using (ProgramDriver program = new ProgramDriver())
+            {
+                Project project = OpenDesign(program, type);
+                program.Click("generateXHDLToolStripMenuItem_Click");
+                Assert.True(System.IO.File.Exists(project.getXHDL().getPath()));
+                program.Click("visualizeToolStripMenuItem_Click");
+                Assert.Empty(program.Messages);
+
+                VHDLDisplay display = Display(program);
+                Diagram diagram = Drawn(display);
+                Box top = Assert.Single(diagram.Shapes.OfType<Box>(), b => b.Tag != null);
+                Assert.StartsWith("top", ((Modules)top.Tag).GetName());
+                // a box per top-level port (a, y)
+                Assert.Equal(2, diagram.Shapes.OfType<Box>().Count(b => b.Tag == null));
+                Assert.True(program.Field<TabPageProject>("SelectedTab").groupBox1.Enabled);
+
+                DoubleClick(display, top);
+                diagram = Drawn(display);
+                Assert.Equal(new[] { "u1", "u2" }, diagram.Shapes.OfType<Box>().Where(b => b.Tag != null).Select(b => ((Modules)b.Tag).GetName().Substring(0, 2)).OrderBy(n => n));
+                // two ports per child and the parent's two ports; signals a, s, y are routed
+                Assert.Equal(4 + 2, diagram.Shapes.OfType<Box>().Count(b => b.Tag == null));
+                Assert.True(diagram.Shapes.OfType<Polyline>().Count() >= 3);
+            }
+        }
+
+        [Fact]
+        public void SchemeShowsTheVcdValuesOfTheDrawnPortsAtTheChosenTime()
+        {
+            using (ProgramDriver program = new ProgramDriver())
+            {
+                Project project = OpenDesign(program, "verilog");
+                program.Click("generateXHDLToolStripMenuItem_Click");
+                program.Click("visualizeToolStripMenuItem_Click");
+                VHDLDisplay display = Display(program);
+                DoubleClick(display, Drawn(display).Shapes.OfType<Box>().Single(b => b.Tag != null));
+
+                TabPageProject tab = program.Field<TabPageProject>("SelectedTab");
+                tab.simulation(TestData.Path("program/top_tb.vcd"));
+                List<Modules> modules = display.GetInitializator().GetModulesList();
+                Func<string, string, string> value = (module, port) =>
+                    modules.Single(m => m.GetName() == module).GetPortList().Single(p => p.GetName() == port).GetValue();
+                Assert.Equal(new[] { "0", "1", "0" }, new[] { value("u1", "a"), value("u1", "y"), value("top", "y") });
+
+                tab.timeBar.Value = 1;
+                typeof(TabPageProject).GetMethod("timeBar_Scroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tab, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "1", "0", "1" }, new[] { value("u1", "a"), value("u1", "y"), value("top", "y") });
+                // the redrawn level shows the values: u1.a is red with "1"
+                Assert.Contains(Drawn(display).Shapes.OfType<Box>(), b => b.Text == "1" && b.FillStyle.Color == System.Drawing.Color.Red);
+            }
+        }
+
+        [Theory]
+        [InlineData("vhdl")]
+        [InlineData("verilog")]
+        public void TestbenchIsWrittenAndSimulatedToAVcd(string type)
+        {
+            EnterToolLayout();
+            using (ProgramDriver program = new ProgramDriver())
+            {
+                Project project = OpenDesign(program, type);
+                string source = project.getSourceFiles()[0].getPath();
+                frmtestbench testbench = new frmtestbench(source, ref project);
+                Set(testbench, "TBtype2", "Checked", true);
+                Set(testbench, "interval2", "Text", "200");
+                Invoke(testbench, "create_Click");
+                Assert.Equal(2, project.getSourceFiles().Count);
+
+                frmsimtime simtime = new frmsimtime(type, ref project, source);
+                Set(simtime, "timeBox", "Text", "200");
+                Invoke(simtime, "ok_Click");
+                Assert.Equal(DialogResult.OK, simtime.DialogResult);
+                VCDToINT.VCDToXML vcd = new VCDToINT.VCDToXML();
+                vcd.Parse(project.getVCD().getPath());
+                Assert.Contains(vcd.GetVars(), v => v.Name == "y");
+            }
+        }
+
+        [Theory]
+        [InlineData("vhdl")]
+        [InlineData("verilog")]
+        public void SyntaxCheckReportsTheToolsErrors(string type)
+        {
+            EnterToolLayout();
+            using (ProgramDriver program = new ProgramDriver())
+            {
+                Project project = OpenDesign(program, type);
+                program.Click("checkSyntaxToolStripMenuItem_Click");
+                Assert.Contains("NO ERRORS", Assert.Single(program.Messages), System.StringComparison.Ordinal);
+
+                System.IO.File.AppendAllText(project.getSourceFiles()[0].getPath(), "garbage here\n");
+                program.Click("checkSyntaxToolStripMenuItem_Click");
+                Assert.Contains("ERRORS FOUND", program.Messages[1]);
+            }
+        }
+
+        private static void Set(Form form, string control, string property, object value)
+        {
+            object field = form.GetType().GetField(control, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            field.GetType().GetProperty(property).SetValue(field, value);
+        }
+
+        private static void Invoke(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+    }
+}

@@ -1,0 +1,61 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using GraphicalObjects;
+using HDL_XML_Parser;
+using VHDL2XML;
+using Xunit;
+
+namespace HDLVisualizer.Tests
+{
+    public class VhdlTests
+    {
+        /// <summary>Parses one VHDL text as main's Generate XHDL does.</summary>
+        private static VHDLToXML Parse(string code)
+        {
+            VHDLToXML vhdl = new VHDLToXML();
+            vhdl.AddDesignItem("top.vhdl", "work", code);
+            vhdl.Parse();
+            return vhdl;
+        }
+
+        [Fact]
+        public void VhdlFileBecomesXhdlWithModulesPortsAndSignals()
+        {
+            VHDLToXML vhdl = Parse(System.IO.File.ReadAllText(TestData.Path("vhdl/top.vhdl")));
+            ArchitectureDeclaration top = vhdl.Architectures.Single(a => a.EntityName == "top");
+            Assert.Equal("work.reg", top.ComponentDeclarations.Single().FullName);
+            Assert.Single(top.ConditionalSignalAssigments);
+
+            string file = Path.GetTempFileName();
+            vhdl.GenerateXML().Save(file);
+            XMLParser.ParseFile(file, out List<Modules> modules, out List<Ports> ports, out List<Signals> signals, out string language);
+            Assert.Equal("VHDL", language);
+            Assert.Equal(new[] { "top(rtl)", "top(rtl).u1", "top(rtl).u2" }, modules.Select(m => m.GetPath()));
+            Assert.Equal(4 + 3 + 3, ports.Count);
+            Assert.Equal(8, ports.Single(p => p.GetName() == "a" && p.GetModulePath() == "top(rtl)").GetWidth());
+            Assert.Equal(1, ports.Single(p => p.GetName() == "sel").GetWidth());
+            Assert.Equal("OUT", ports.Single(p => p.GetName() == "q" && p.GetModulePath() == "top(rtl).u1").GetOrientation());
+
+            // s1 runs from u1.q to u2.d; the named map joins the top port a to u1.d.
+            Signals s1 = signals.Single(s => s.GetName() == "s1");
+            Assert.Equal(new[] { "top(rtl).u1.q", "top(rtl).u2.d" }, s1.GetPortList().Select(p => p.GetModulePath() + "." + p.GetName()));
+            Ports a = ports.Single(p => p.GetName() == "a" && p.GetModulePath() == "top(rtl)");
+            Assert.Contains(a.GetSignal(0).GetPortList(), p => p.GetModulePath() == "top(rtl).u1" && p.GetName() == "d");
+        }
+
+        [Fact]
+        public void SyntaxErrorsAndUnmatchedPortMapsAreReported()
+        {
+            string code = System.IO.File.ReadAllText(TestData.Path("vhdl/top.vhdl"));
+
+            var syntax = Assert.Throws<Exception>(() => Parse(code.Replace("signal s1, s2 :", "signal s1 s2 :")));
+            Assert.StartsWith("Could not parse file: top.vhdl line 40:13", syntax.Message);
+
+            VHDLToXML vhdl = Parse(code.Replace("port map (clk, s1, s2)", "port map (clk, s1)"));
+            var ports = Assert.Throws<Exception>(() => vhdl.GenerateXML());
+            Assert.Contains("u2", ports.Message);
+        }
+    }
+}

@@ -1,0 +1,4 @@
+module top(a);
+  input a;
+  wire §b;
+endmodule
