@@ -235,6 +235,8 @@ namespace HDLVisualizer
                     parentname = parentname.Remove(parentname.LastIndexOf('.'));
                     cnt = parentname.ToCharArray().Count(x => x == '.');
                 }
+                else
+                    parentname = "";
                 lst.Clear();
 
                 foreach (Modules module2 in list)

@@ -647,12 +647,20 @@ namespace HDLVisualizer
                 catch
                 {
                 }
+                exitConfirmed = true;
                 Close();
             }
         }
 
+        /// <summary>
+        /// Set by Exit once the user has confirmed, so that closing does not ask again.
+        /// </summary>
+        private bool exitConfirmed = false;
+
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
+            base.OnFormClosing(e);
+            if (exitConfirmed) return;
             DialogResult result = MessageBox.Show("All unsaved changes will be lost! Do you want to continue?", "Exit HDL Visualizer", MessageBoxButtons.YesNo);
             // Answering No sets Cancel, which keeps the window open.
             if (result == DialogResult.Yes)

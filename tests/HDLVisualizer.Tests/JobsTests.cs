@@ -85,6 +85,30 @@ namespace HDLVisualizer.Tests
         }
 
         [Fact]
+        public void NavigatorOpensAModuleFromTheTreeAndGoesBackUpToTheTopLevel()
+        {
+            using (ProgramDriver program = new ProgramDriver())
+            {
+                OpenDesign(program, "verilog");
+                program.Click("generateXHDLToolStripMenuItem_Click");
+                program.Click("visualizeToolStripMenuItem_Click");
+                VHDLDisplay display = Display(program);
+                frmDisplayControl navigator = (frmDisplayControl)program.Field<TabPageProject>("SelectedTab").groupBox1.Controls[0];
+                TreeView tree = (TreeView)navigator.Controls.Find("treeView1", true)[0];
+                Assert.Equal(new[] { "u1", "u2" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n));
+
+                tree.SelectedNode = tree.Nodes[0];
+                typeof(frmDisplayControl).GetMethod("treeView1_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(navigator, new object[] { null, null });
+                Assert.Equal(2, Drawn(display).Shapes.OfType<Box>().Count(b => b.Tag != null));
+
+                // up from the children of the top module: the top level again, without parent ports
+                typeof(frmDisplayControl).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(navigator, new object[] { null, EventArgs.Empty });
+                Assert.Null(display.GetInitializator().GetParentModule());
+                Assert.Equal(1 + 2, Drawn(display).Shapes.OfType<Box>().Count());
+            }
+        }
+
+        [Fact]
         public void SchemeShowsTheVcdValuesOfTheDrawnPortsAtTheChosenTime()
         {
             using (ProgramDriver program = new ProgramDriver())
