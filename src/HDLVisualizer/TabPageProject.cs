@@ -23,7 +23,7 @@ namespace HDLVisualizer
 
         private List<VCDToINT.Variable> variables;
         private List<long> changeTimes;
-        private int dutDepth;
+        private Dictionary<Ports, VCDToINT.Variable> portVariables;
 
         public TabPageProject(string text, Project project)
         {
@@ -87,7 +87,17 @@ namespace HDLVisualizer
             // Vector values lose their leading "b", so that they parse as numbers.
             variables.ForEach(v => v.getValues());
             changeTimes = variables.SelectMany(v => v.getTimes()).Select(t => TimeOf(t)).Distinct().OrderBy(t => t).ToList();
-            dutDepth = FindDUTDepth();
+            // The ports keep their variables for every time the bar is moved to.
+            int top = FindDUTDepth();
+            portVariables = new Dictionary<Ports, VCDToINT.Variable>();
+            foreach (Modules module in modules)
+            {
+                foreach (Ports port in module.GetPortList())
+                {
+                    VCDToINT.Variable variable = FindVariable(module, port, top);
+                    if (variable != null) portVariables[port] = variable;
+                }
+            }
             timeBar.Maximum = Math.Max(0, changeTimes.Count - 1);
             timeBar.Value = 0;
             timePanel.Visible = true;
@@ -161,14 +171,10 @@ namespace HDLVisualizer
         {
             long time = changeTimes.Count > 0 ? changeTimes[index] : 0;
             timeLabel.Text = "Time: " + time + (project.getType() == "vhdl" ? " ns" : "");
-            foreach (Modules module in modules)
+            foreach (KeyValuePair<Ports, VCDToINT.Variable> pair in portVariables)
             {
-                foreach (Ports port in module.GetPortList())
-                {
-                    VCDToINT.Variable variable = FindVariable(module, port, dutDepth);
-                    if (variable != null && variable.getTimes().Count > 0 && TimeOf(variable.getTimes()[0]) <= time)
-                        port.SetValue(variable.GetValuaAtTime((int)time, project.getType()));
-                }
+                if (pair.Value.getTimes().Count > 0 && TimeOf(pair.Value.getTimes()[0]) <= time)
+                    pair.Key.SetValue(pair.Value.GetValuaAtTime((int)time, project.getType()));
             }
             List<Modules> actualList = initializator.GetActualList();
             Modules parent = initializator.GetParentModule();

@@ -11,20 +11,15 @@ namespace Dataweb.NShape
 {
     public enum Permission { None, All }
 
-    /// <summary>Keeps the permissions it is given; the stand-in does not enforce them.</summary>
+    /// <summary>Accepts permissions and domains; the stand-in draws every shape and enforces none.</summary>
     public class RoleBasedSecurityManager
     {
-        private readonly Dictionary<string, Permission> permissions = new Dictionary<string, Permission>();
-        private readonly Dictionary<char, string> domains = new Dictionary<char, string>();
-
         public void SetPermissions(char domain, string role, Permission permission)
         {
-            permissions[domain + role] = permission;
         }
 
         public void AddDomain(char domain, string description)
         {
-            domains[domain] = description;
         }
     }
 
