@@ -710,7 +710,8 @@ namespace VHDL2XML
                         buffer = buffer.Substring(0, buffer.Length - 1);
                         string[] list = buffer.Split(' ');
                         // In a named map each formal is followed by its actual; the actuals are read.
-                        p = list.Length == 2 * temp[i].Instances[k].EntityInstance.Ports.Count ? 1 : 0;
+                        bool named = list.Length == 2 * temp[i].Instances[k].EntityInstance.Ports.Count;
+                        p = named ? 1 : 0;
                         int pom_r=0;
                         while (p < list.Length)
                         {
@@ -726,16 +727,17 @@ namespace VHDL2XML
                             }
                             if (bod == 0)
                             {
+                                // A named association gives its formal, the token before the
+                                // actual; a positional one pairs the i-th actual (counted by
+                                // pom_r) with the entity's i-th port.
+                                string childName = named ? list[p - 1] : temp[i].Instances[k].EntityInstance.Ports[pom_r].Name;
                                 foreach (InterSig a in inter)
                                 {
                                     InterSig b = (InterSig)a;
                                     if (b.ParentName.Equals(list[p]))
                                     {
                                         InterChild c = new InterChild();
-                                        // pom_r counts ports by position, so the i-th association
-                                        // is paired with the entity's i-th port, whatever formal
-                                        // name is written.
-                                        c.ChildName = temp[i].Instances[k].EntityInstance.Ports[pom_r].Name;
+                                        c.ChildName = childName;
                                         c.ChildPath = fullname + "." + temp[i].Instances[k].InstanceName;
                                         b.Childs.Add(c);
                                         set = 1;
@@ -746,7 +748,7 @@ namespace VHDL2XML
                                 {
                                     InterSig newSig = new InterSig();
                                     InterChild c = new InterChild();
-                                    c.ChildName = temp[i].Instances[k].EntityInstance.Ports[pom_r].Name;
+                                    c.ChildName = childName;
                                     c.ChildPath = fullname + "." + temp[i].Instances[k].InstanceName;
                                     newSig.ParentName = list[p];
                                     newSig.ParentPath = fullname;
@@ -908,7 +910,8 @@ namespace VHDL2XML
                     buffer = GrammarTreeToString.ToMyString3(comp.ArchitectureInstance.Instances[k].VHDLPortMap);
                     buffer = buffer.Substring(0, buffer.Length - 1);
                     string[] list = buffer.Split(' ');
-                    p = list.Length == 2 * comp.ArchitectureInstance.Instances[k].EntityInstance.Ports.Count ? 1 : 0;
+                    bool named = list.Length == 2 * comp.ArchitectureInstance.Instances[k].EntityInstance.Ports.Count;
+                    p = named ? 1 : 0;
                     int pom_r = 0;
                     while (p < list.Length)
                     {
@@ -922,13 +925,14 @@ namespace VHDL2XML
                         }
                         if (bod == 0)
                         {
+                            string childName = named ? list[p - 1] : comp.ArchitectureInstance.Instances[k].EntityInstance.Ports[pom_r].Name;
                             foreach (InterSig a in inter)
                             {
                                 InterSig b = (InterSig)a;
                                 if (b.ParentName.Equals(list[p]))
                                 {
                                     InterChild c = new InterChild();
-                                    c.ChildName = comp.ArchitectureInstance.Instances[k].EntityInstance.Ports[pom_r].Name;
+                                    c.ChildName = childName;
                                     c.ChildPath = path + "." + comp.ArchitectureInstance.Instances[k].InstanceName;
                                     b.Childs.Add(c);
                                     set = 1;
@@ -939,7 +943,7 @@ namespace VHDL2XML
                             {
                                 InterSig t = new InterSig();
                                 InterChild c = new InterChild();
-                                c.ChildName = comp.ArchitectureInstance.Instances[k].EntityInstance.Ports[pom_r].Name;
+                                c.ChildName = childName;
                                 c.ChildPath = path + "." + comp.ArchitectureInstance.Instances[k].InstanceName;
                                 t.ParentName = list[p];
                                 t.ParentPath = path;

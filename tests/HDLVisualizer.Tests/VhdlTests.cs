@@ -46,6 +46,34 @@ namespace HDLVisualizer.Tests
         }
 
         [Fact]
+        public void NamedPortMapsInAnotherOrderJoinTheParentPortsToTheirFormals()
+        {
+            string cell = "entity cell is port (p : in bit; q : in bit; r : out bit); end cell;\n"
+                + "architecture rtl of cell is begin r <= p and not q; end rtl;\n";
+            string wrap = "entity wrap is port (x : in bit; y : in bit; z : out bit); end wrap;\n"
+                + "architecture rtl of wrap is\n component cell port (p : in bit; q : in bit; r : out bit); end component;\n signal s : bit;\n"
+                + "begin\n u1 : cell port map (r => s, q => y, p => x);\n u2 : cell port map (q => s, r => z, p => x);\nend rtl;\n";
+            string outer = "entity outer is port (i : in bit; j : in bit; o : out bit); end outer;\n"
+                + "architecture struct of outer is\n component wrap port (x : in bit; y : in bit; z : out bit); end component;\n"
+                + "begin\n w : wrap port map (z => o, x => i, y => j);\nend struct;\n";
+            string file = Path.GetTempFileName();
+            Parse(cell + wrap + outer).GenerateXML().Save(file);
+            XMLParser.ParseFile(file, out List<Modules> modules, out List<Ports> ports, out List<Signals> signals, out string language);
+            Func<string, string[]> joined = port => signals.Where(s => s.GetPortList().Any(p => p.GetModulePath() + "." + p.GetName() == port))
+                .SelectMany(s => s.GetPortList()).Select(p => p.GetModulePath() + "." + p.GetName()).Where(p => p != port).OrderBy(p => p).ToArray();
+
+            // the top level (GenerateXML)
+            Assert.Equal(new[] { "outer(struct).w.x" }, joined("outer(struct).i"));
+            Assert.Equal(new[] { "outer(struct).w.y" }, joined("outer(struct).j"));
+            Assert.Equal(new[] { "outer(struct).w.z" }, joined("outer(struct).o"));
+            // one level down (Components); the declared signal s was right before
+            Assert.Equal(new[] { "outer(struct).i", "outer(struct).w.u1.p", "outer(struct).w.u2.p" }, joined("outer(struct).w.x"));
+            Assert.Equal(new[] { "outer(struct).j", "outer(struct).w.u1.q" }, joined("outer(struct).w.y"));
+            Assert.Equal(new[] { "outer(struct).o", "outer(struct).w.u2.r" }, joined("outer(struct).w.z"));
+            Assert.Equal(new[] { "outer(struct).w.u2.q" }, joined("outer(struct).w.u1.r"));
+        }
+
+        [Fact]
         public void SyntaxErrorsAndUnmatchedPortMapsAreReported()
         {
             string code = System.IO.File.ReadAllText(TestData.Path("vhdl/top.vhdl"));
