@@ -109,7 +109,7 @@ namespace GraphicalObjects
 
         public void VisualizeSignal(ref Signals signal)
         {
-            signal.Visualize(ref diagram, ref project);
+            signal.Visualize(ref diagram, ref project, visualizeNameOfSignal);
         }
 
         public void VisualizeSignals(ref List<Signals> list)
@@ -126,10 +126,10 @@ namespace GraphicalObjects
         /// </summary>
         public void VisualizeAllGraphicalObjects(ref VHDLDisplay display, ref PositionGenerator Generator, List<Modules> actualList, Modules parentModule)
         {
-            this.actualList = actualList;
-            this.parentModule = parentModule;
             if (actualList.Count != 0)
             {
+                this.actualList = actualList;
+                this.parentModule = parentModule;
                 display.Clear();
                 ClearDiagram();
 
@@ -167,7 +167,7 @@ namespace GraphicalObjects
                 {
                     foreach (Signals sig in signalList)
                     {
-                        sig.Visualize(ref this.diagram, ref this.project);
+                        sig.Visualize(ref this.diagram, ref this.project, this.visualizeNameOfSignal);
                     }
                 }
 

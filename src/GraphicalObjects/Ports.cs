@@ -432,6 +432,10 @@ namespace GraphicalObjects
             nameShape.Text = name;
             nameShape.Height = 0;
             nameShape.Width = 0;
+            // The name stands beside the port on the side away from its signal: left of an input
+            // (beyond the vertical line), right of an output.
+            nameShape.X = rotate == Direction.Left ? PosX2 - 70 : PosX2 + 50;
+            nameShape.Y = PosY2 + 10;
             
             rectangularShape.X = PosX2 - 10;
             rectangularShape.Y = PosY2 + 10;

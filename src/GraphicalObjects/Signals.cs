@@ -155,12 +155,27 @@ namespace GraphicalObjects
         }
 
         /// <summary>
-        /// Does nothing when no start node is set.
+        /// Does nothing when no start node is set. When isVisible is true the name is drawn above
+        /// the middle of the route's first segment.
         /// </summary>
-        public void Visualize(ref Diagram diagram, ref Project project)
+        public void Visualize(ref Diagram diagram, ref Project project, bool isVisible)
         {
             if (startNode != null)
+            {
                 startNode.Visualize(ref diagram, ref project);
+                if (isVisible)
+                {
+                    Nodes next = startNode.GetNodesCount() > 0 ? startNode.GetNextNode(0) : startNode;
+                    TextBase nameShape = (TextBase)project.ShapeTypes["Text"].CreateInstance();
+                    nameShape.Text = name;
+                    nameShape.Height = 0;
+                    nameShape.Width = 0;
+                    nameShape.X = (startNode.GetPosX() + next.GetPosX()) / 2;
+                    nameShape.Y = (startNode.GetPosY() + next.GetPosY()) / 2 - 10;
+                    nameShape.SecurityDomainName = 'G';
+                    diagram.Shapes.Add(nameShape);
+                }
+            }
         }
 
     }

@@ -98,7 +98,7 @@ namespace HDLVisualizer
                     MessageBox.Show("Create or select a " + dialog.type + " project!");
                 else
                 {
-                    SelectedProject.AddSourceFile(SelectedProject.getPath() + "\\" + dialog.name + (dialog.type == "vhdl" ? ".vhdl" : dialog.type == "verilog" ? ".v" : ".cpp"));
+                    SelectedProject.AddSourceFile(Path.Combine(SelectedProject.getPath(), dialog.name + (dialog.type == "vhdl" ? ".vhdl" : dialog.type == "verilog" ? ".v" : ".cpp")));
                     SelectedTab.RefreshList();
                     checkSyntaxToolStripMenuItem.Enabled = true;
                     generateXHDLToolStripMenuItem.Enabled = true;
@@ -348,15 +348,15 @@ namespace HDLVisualizer
                 save.FileName = SelectedProject.getName();
                 if (save.ShowDialog() == DialogResult.OK)
                 {
-                    SelectedProject.setPath(Path.GetDirectoryName(save.FileName) + "\\" + Path.GetFileNameWithoutExtension(save.FileName));
+                    SelectedProject.setPath(Path.Combine(Path.GetDirectoryName(save.FileName), Path.GetFileNameWithoutExtension(save.FileName)));
                     SelectedProject.setName(Path.GetFileNameWithoutExtension(save.FileName));
                     Directory.CreateDirectory(SelectedProject.getPath());
-                    projectFile = SelectedProject.getPath() + "\\" + SelectedProject.getName() + ".phdl";
+                    projectFile = Path.Combine(SelectedProject.getPath(), SelectedProject.getName() + ".phdl");
                 }
                 else return;
             }
             else
-                projectFile = SelectedProject.getPath() + "\\" + SelectedProject.getName() + ".phdl";
+                projectFile = Path.Combine(SelectedProject.getPath(), SelectedProject.getName() + ".phdl");
 
             // The editor text of the selected file is written first, asking for a name if it has
             // none. This way the copy below reads current content and the path it records is
@@ -374,7 +374,7 @@ namespace HDLVisualizer
                     StreamReader reader = new StreamReader(file.getPath());
                     string content = reader.ReadToEnd();
                     reader.Close();
-                    file.setPath(Path.GetDirectoryName(projectFile) + "\\" + file.getName());
+                    file.setPath(Path.Combine(Path.GetDirectoryName(projectFile), file.getName()));
                     StreamWriter writer = new StreamWriter(file.getPath());
                     writer.Write(content);
                     writer.Close();
@@ -404,6 +404,7 @@ namespace HDLVisualizer
                     new XElement("XHDL_file", xhdlPath),
                     new XElement("VCD_file", vcdPath)));
             document.Save(projectFile);
+            SelectedTab.RefreshList();
             MessageBox.Show("Project saved!");
         }
 
@@ -419,10 +420,10 @@ namespace HDLVisualizer
             save.FileName = SelectedProject.getName();
             if (save.ShowDialog() == DialogResult.OK)
             {
-                SelectedProject.setPath(Path.GetDirectoryName(save.FileName) + "\\" + Path.GetFileNameWithoutExtension(save.FileName));
+                SelectedProject.setPath(Path.Combine(Path.GetDirectoryName(save.FileName), Path.GetFileNameWithoutExtension(save.FileName)));
                 SelectedProject.setName(Path.GetFileNameWithoutExtension(save.FileName));
                 Directory.CreateDirectory(SelectedProject.getPath());
-                projectFile = SelectedProject.getPath() + "\\" + SelectedProject.getName() + ".phdl";
+                projectFile = Path.Combine(SelectedProject.getPath(), SelectedProject.getName() + ".phdl");
             }
             else return;
 
@@ -436,7 +437,7 @@ namespace HDLVisualizer
                     StreamReader reader = new StreamReader(file.getPath());
                     string content = reader.ReadToEnd();
                     reader.Close();
-                    file.setPath(Path.GetDirectoryName(projectFile) + "\\" + file.getName());
+                    file.setPath(Path.Combine(Path.GetDirectoryName(projectFile), file.getName()));
                     StreamWriter writer = new StreamWriter(file.getPath());
                     writer.Write(content);
                     writer.Close();
@@ -461,6 +462,7 @@ namespace HDLVisualizer
                     new XElement("XHDL_file", xhdlPath),
                     new XElement("VCD_file", vcdPath)));
             document.Save(projectFile);
+            SelectedTab.RefreshList();
             MessageBox.Show("Project saved!");
         }
 
@@ -483,15 +485,15 @@ namespace HDLVisualizer
                     save.FileName = project.getName();
                     if (save.ShowDialog() == DialogResult.OK)
                     {
-                        project.setPath(Path.GetDirectoryName(save.FileName) + "\\" + Path.GetFileNameWithoutExtension(save.FileName));
+                        project.setPath(Path.Combine(Path.GetDirectoryName(save.FileName), Path.GetFileNameWithoutExtension(save.FileName)));
                         project.setName(Path.GetFileNameWithoutExtension(save.FileName));
                         Directory.CreateDirectory(project.getPath());
-                        projectFile = project.getPath() + "\\" + project.getName() + ".phdl";
+                        projectFile = Path.Combine(project.getPath(), project.getName() + ".phdl");
                     }
                     else return;
                 }
                 else
-                    projectFile = project.getPath() + "\\" + project.getName() + ".phdl";
+                    projectFile = Path.Combine(project.getPath(), project.getName() + ".phdl");
 
                 // save the file selected in the project's tab
                 TabPageProject tab = (TabPageProject)Project_tabs.TabPages[index];
@@ -543,7 +545,7 @@ namespace HDLVisualizer
                         StreamReader reader = new StreamReader(file.getPath());
                         string content = reader.ReadToEnd();
                         reader.Close();
-                        file.setPath(Path.GetDirectoryName(projectFile) + "\\" + file.getName());
+                        file.setPath(Path.Combine(Path.GetDirectoryName(projectFile), file.getName()));
                         StreamWriter writer = new StreamWriter(file.getPath());
                         writer.Write(content);
                         writer.Close();
@@ -568,6 +570,7 @@ namespace HDLVisualizer
                         new XElement("XHDL_file", xhdlPath),
                         new XElement("VCD_file", vcdPath)));
                 document.Save(projectFile);
+                tab.RefreshList();
                 MessageBox.Show("Project saved!");
                 index++;
             }
@@ -610,6 +613,7 @@ namespace HDLVisualizer
             // skips the dialog.
             SelectedProject.getAllFiles()[SelectedTab.SourceFiles.SelectedIndex].setName(Path.GetFileName(filePath));
             SelectedProject.getAllFiles()[SelectedTab.SourceFiles.SelectedIndex].setPath(filePath);
+            SelectedTab.RefreshList();
         }
 
         private void saveFileAsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -628,6 +632,7 @@ namespace HDLVisualizer
             writer.Close();
             SelectedProject.getAllFiles()[SelectedTab.SourceFiles.SelectedIndex].setName(Path.GetFileName(filePath));
             SelectedProject.getAllFiles()[SelectedTab.SourceFiles.SelectedIndex].setPath(filePath);
+            SelectedTab.RefreshList();
         }
         #endregion
 
@@ -856,6 +861,9 @@ namespace HDLVisualizer
             diagramSetController1.Project = nshapeProject;
             display.Width = 600;
             display.Height = 700;
+            // The display fills its page and scrolls the diagram itself, so its scroll bars stay
+            // in view whatever the window size.
+            display.Dock = DockStyle.Fill;
             display.SetInitializator(ref initializator);
             display.SetGenerator(ref generator);
             display.DiagramSetController = diagramSetController1;

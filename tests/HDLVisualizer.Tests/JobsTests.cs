@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Dataweb.NShape;
+using Dataweb.NShape.Advanced;
 using Dataweb.NShape.GeneralShapes;
 using GraphicalObjects;
 using Xunit;
@@ -17,13 +18,14 @@ namespace HDLVisualizer.Tests
     /// </summary>
     public class JobsTests
     {
-        /// <summary>A project of the type holding a copy of data/program/top.(vhdl|v), selected in its tab.</summary>
-        private static Project OpenDesign(ProgramDriver program, string type)
+        /// <summary>A project of the type holding a copy of data/program/top.(vhdl|v), selected in its tab;
+        /// an unsaved one stands, as a new project does, at the path "unsaved".</summary>
+        private static Project OpenDesign(ProgramDriver program, string type, bool saved = true)
         {
             string dir = ProgramDriver.TempDir();
             string source = Path.Combine(dir, type == "vhdl" ? "top.vhdl" : "top.v");
             System.IO.File.Copy(TestData.Path(type == "vhdl" ? "program/top.vhdl" : "program/top.v"), source);
-            Project project = new Project("top", type, dir);
+            Project project = new Project("top", type, saved ? dir : "unsaved");
             project.AddSourceFile(source);
             program.AddProject(project);
             return project;
@@ -97,9 +99,29 @@ namespace HDLVisualizer.Tests
                 TreeView tree = (TreeView)navigator.Controls.Find("treeView1", true)[0];
                 Assert.Equal(new[] { "u1", "u2" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).OrderBy(n => n));
 
+                MethodInfo treeDoubleClick = typeof(frmDisplayControl).GetMethod("treeView1_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
                 tree.SelectedNode = tree.Nodes[0];
-                typeof(frmDisplayControl).GetMethod("treeView1_MouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(navigator, new object[] { null, null });
+                treeDoubleClick.Invoke(navigator, new object[] { null, null });
                 Assert.Equal(2, Drawn(display).Shapes.OfType<Box>().Count(b => b.Tag != null));
+
+                // "Visualize signals name" adds a label per signal of the level (a, s, y)
+                CheckBox signalNames = (CheckBox)navigator.Controls.Find("checkBox2", true)[0];
+                signalNames.Checked = true;
+                List<string> named = Drawn(display).Shapes.OfType<TextBase>().Select(t => t.Text).ToList();
+                signalNames.Checked = false;
+                List<string> unnamed = Drawn(display).Shapes.OfType<TextBase>().Select(t => t.Text).ToList();
+                Assert.Equal(unnamed.Count + 3, named.Count);
+                Assert.Contains("s", named);
+                Assert.DoesNotContain("s", unnamed);
+                // the parent's port names stand beside their ports
+                foreach (Ports port in display.GetInitializator().GetParentModule().GetPortList())
+                    Assert.Contains(Drawn(display).Shapes.OfType<TextBase>(), t => t.Text == port.GetName()
+                        && Math.Abs(t.X - port.GetPosX2()) <= 80 && Math.Abs(t.Y - port.GetPosY2()) <= 20);
+
+                // a leaf has no submodules: the level stays as it is
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                treeDoubleClick.Invoke(navigator, new object[] { null, null });
+                Assert.Equal(2, display.GetInitializator().GetActualList().Count);
 
                 // up from the children of the top module: the top level again, without parent ports
                 typeof(frmDisplayControl).GetMethod("button1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(navigator, new object[] { null, EventArgs.Empty });
@@ -137,12 +159,18 @@ namespace HDLVisualizer.Tests
         [Theory]
         [InlineData("vhdl")]
         [InlineData("verilog")]
-        public void TestbenchIsWrittenAndSimulatedToAVcd(string type)
+        public void SavedProjectIsCheckedAndSimulatedToAVcdThroughAWrittenTestbench(string type)
         {
             EnterToolLayout();
             using (ProgramDriver program = new ProgramDriver())
             {
-                Project project = OpenDesign(program, type);
+                // Save project puts the new project into <dir>/adder and copies its file there
+                Project project = OpenDesign(program, type, false);
+                program.FileName = Path.Combine(ProgramDriver.TempDir(), "adder.phdl");
+                program.Click("saveProjectToolStripMenuItem_Click");
+                program.Click("checkSyntaxToolStripMenuItem_Click");
+                Assert.Contains("NO ERRORS", program.Messages.Last(), System.StringComparison.Ordinal);
+
                 string source = project.getSourceFiles()[0].getPath();
                 frmtestbench testbench = new frmtestbench(source, ref project);
                 Set(testbench, "TBtype2", "Checked", true);

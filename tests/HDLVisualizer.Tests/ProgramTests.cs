@@ -45,5 +45,29 @@ namespace HDLVisualizer.Tests
                 Assert.Same(tab, program.Field<TabPageProject>("SelectedTab"));
             }
         }
+
+        [Fact]
+        public void SaveFileAsksForTheNameOfANewFileOnceAndListsItsNewPath()
+        {
+            string dir = ProgramDriver.TempDir();
+            using (ProgramDriver program = new ProgramDriver())
+            {
+                // a new file of a new project, as File > New > File makes it
+                Project project = new Project("inv", "verilog", "unsaved");
+                project.AddSourceFile(Path.Combine("unsaved", "inv.v"));
+                TabPageProject tab = program.AddProject(project);
+                tab.code.Text = "module inv(input a, output y); assign y = ~a; endmodule\n";
+                program.FileName = Path.Combine(dir, "inv.v");
+                program.Click("saveFileToolStripMenuItem_Click");
+                Assert.Equal(program.FileName, tab.SourceFiles.SelectedItem.ToString());
+
+                // a second save writes the same file without a dialog
+                tab.code.Text = "module inv(input a, output y); assign y = !a; endmodule\n";
+                program.FileName = Path.Combine(dir, "other.v");
+                program.Click("saveFileToolStripMenuItem_Click");
+                Assert.False(System.IO.File.Exists(program.FileName));
+                Assert.Equal(tab.code.Text, System.IO.File.ReadAllText(Path.Combine(dir, "inv.v")));
+            }
+        }
     }
 }
