@@ -20,7 +20,7 @@ namespace GraphicalObjects
         private CachedRepository repository;
 
         private bool visualizeNameOfPort = true;
-        private bool visualizeNameOfSignal = true;
+        private bool visualizeNameOfSignal = false;
         private bool visualiteNameOfModule = true;
         
         /// <summary>

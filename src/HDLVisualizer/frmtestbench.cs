@@ -71,6 +71,7 @@ namespace HDLVisualizer
 
                     vhdlToxml = new VHDLToXML();
                     vhdlToxml.AddDesignItem(code, main.WorkingLibrary, reader.ReadToEnd());
+                    reader.Close();
                     vhdlToxml.Parse();
                     if (vhdlToxml.Architectures.Count == 0)
                     {

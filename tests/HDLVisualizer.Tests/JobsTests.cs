@@ -104,12 +104,13 @@ namespace HDLVisualizer.Tests
                 treeDoubleClick.Invoke(navigator, new object[] { null, null });
                 Assert.Equal(2, Drawn(display).Shapes.OfType<Box>().Count(b => b.Tag != null));
 
-                // "Visualize signals name" adds a label per signal of the level (a, s, y)
+                // the level is first drawn without signal names, as "Visualize signals name" starts
+                // unticked; ticking it adds a label per signal of the level (a, s, y)
                 CheckBox signalNames = (CheckBox)navigator.Controls.Find("checkBox2", true)[0];
+                Assert.False(signalNames.Checked);
+                List<string> unnamed = Drawn(display).Shapes.OfType<TextBase>().Select(t => t.Text).ToList();
                 signalNames.Checked = true;
                 List<string> named = Drawn(display).Shapes.OfType<TextBase>().Select(t => t.Text).ToList();
-                signalNames.Checked = false;
-                List<string> unnamed = Drawn(display).Shapes.OfType<TextBase>().Select(t => t.Text).ToList();
                 Assert.Equal(unnamed.Count + 3, named.Count);
                 Assert.Contains("s", named);
                 Assert.DoesNotContain("s", unnamed);
@@ -177,6 +178,11 @@ namespace HDLVisualizer.Tests
                 Set(testbench, "interval2", "Text", "200");
                 Invoke(testbench, "create_Click");
                 Assert.Equal(2, project.getSourceFiles().Count);
+                // the form has let go of the source: Save file writes it with its text
+                string text = System.IO.File.ReadAllText(source);
+                program.Field<TabPageProject>("SelectedTab").code.Text = text;
+                program.Click("saveFileToolStripMenuItem_Click");
+                Assert.Equal(text, System.IO.File.ReadAllText(source));
 
                 frmsimtime simtime = new frmsimtime(type, ref project, source);
                 Set(simtime, "timeBox", "Text", "200");
