@@ -272,6 +272,15 @@ namespace HDLVisualizer
             if (clocksignal.Items.Count > 0) clocksignal.SelectedItem = clocksignal.Items[0];
         }
 
+        /// <summary>
+        /// A VHDL literal of an event value: a bit in single quotes ('1'), a vector in double
+        /// quotes ("0101").
+        /// </summary>
+        private static string VhdlValue(string value)
+        {
+            return value.Length > 1 ? "\"" + value + "\"" : "'" + value + "'";
+        }
+
         private void WriteEvents()
         {
             list.Items.Clear();
@@ -283,7 +292,7 @@ namespace HDLVisualizer
                 str = ev.signal + " <= ";
                 for (int i = 0; i < ev.values.Count; i++)
                 {
-                    str += (ev.values[i].Length > 1 ? "\"" + ev.values[i] + "\"" : "'" + ev.values[i] + "'") + " after " + ev.times[i] + " ns,";
+                    str += VhdlValue(ev.values[i]) + " after " + ev.times[i] + " ns,";
                 }
                 // Removes the trailing comma left by the last waveform element.
                 str = str.Substring(0, str.Length - 1);
@@ -716,7 +725,7 @@ namespace HDLVisualizer
                 str = "STIMULUS" + brojac + ": " + ev.signal + " <=";
                 for (int i = 0; i < ev.times.Count; i++)
                 {
-                    str += " " + (ev.values[i].Length > 1 ? "\"" + ev.values[i] + "\"" : "'" + ev.values[i] + "'") + " after " + ev.times[i] + " ns,";
+                    str += " " + VhdlValue(ev.values[i]) + " after " + ev.times[i] + " ns,";
                 }
                 str = str.Substring(0, str.Length - 1);
                 str += ";";
