@@ -87,17 +87,11 @@ namespace HDLVisualizer
             // Vector values lose their leading "b", so that they parse as numbers.
             variables.ForEach(v => v.getValues());
             changeTimes = variables.SelectMany(v => v.getTimes()).Select(t => TimeOf(t)).Distinct().OrderBy(t => t).ToList();
-            // The ports keep their variables for every time the bar is moved to.
-            int top = FindDUTDepth();
-            portVariables = new Dictionary<Ports, VCDToINT.Variable>();
-            foreach (Modules module in modules)
-            {
-                foreach (Ports port in module.GetPortList())
-                {
-                    VCDToINT.Variable variable = FindVariable(module, port, top);
-                    if (variable != null) portVariables[port] = variable;
-                }
-            }
+            // The ports keep their variables for every time the bar is moved to. The design's top
+            // module is at scope depth 1 when the VCD was dumped from the design itself, 2 below a
+            // test bench: the depth that matches the most ports wins, the lowest on a tie.
+            int maxDepth = variables.Count == 0 ? 1 : variables.Max(v => v.ScopeHierarchy.Count);
+            portVariables = Enumerable.Range(1, maxDepth).Select(MatchPorts).OrderByDescending(map => map.Count).First();
             timeBar.Maximum = Math.Max(0, changeTimes.Count - 1);
             timeBar.Value = 0;
             timePanel.Visible = true;
@@ -144,23 +138,21 @@ namespace HDLVisualizer
         }
 
         /// <summary>
-        /// The scope depth of the design's top module: 1 when the VCD was dumped from the design
-        /// itself, 2 below a test bench. The depth that matches the most ports wins.
+        /// Each port of the modules that has a variable, with that variable, when the design's top
+        /// scope is at depth top.
         /// </summary>
-        private int FindDUTDepth()
+        private Dictionary<Ports, VCDToINT.Variable> MatchPorts(int top)
         {
-            int best = 1, bestCount = -1;
-            int maxDepth = variables.Count == 0 ? 1 : variables.Max(v => v.ScopeHierarchy.Count);
-            for (int top = 1; top <= maxDepth; top++)
+            Dictionary<Ports, VCDToINT.Variable> map = new Dictionary<Ports, VCDToINT.Variable>();
+            foreach (Modules module in modules)
             {
-                int count = modules.Sum(m => m.GetPortList().Count(p => FindVariable(m, p, top) != null));
-                if (count > bestCount)
+                foreach (Ports port in module.GetPortList())
                 {
-                    best = top;
-                    bestCount = count;
+                    VCDToINT.Variable variable = FindVariable(module, port, top);
+                    if (variable != null) map[port] = variable;
                 }
             }
-            return best;
+            return map;
         }
 
         /// <summary>
