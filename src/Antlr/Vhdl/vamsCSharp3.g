@@ -1222,10 +1222,10 @@ simultaneous_case_statement
 
 simultaneous_if_statement
     : label_colon? IF condition USE simultaneous_statement_part
-      (ELSIF condition USE simultaneous_statement_part)*
-      (ELSE simultaneous_statement_part)? END USE identifier? SEMI
+      (ELSIF ec+=condition USE ep+=simultaneous_statement_part)*
+      (ELSE e=simultaneous_statement_part)? END USE identifier? SEMI
         -> ^(T_simultaneous_if_statement label_colon? condition simultaneous_statement_part
-             (ELSIF condition simultaneous_statement_part)* (ELSE simultaneous_statement_part)?)
+             (ELSIF $ec $ep)* (ELSE $e)?)
     ;
 
 simultaneous_procedural_statement

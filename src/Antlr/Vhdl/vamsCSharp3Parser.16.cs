@@ -275,7 +275,7 @@ public partial class vamsCSharp3Parser : Parser
             	    adaptor.AddChild(root_1, stream_condition.NextTree());
             	    adaptor.AddChild(root_1, stream_simultaneous_statement_part.NextTree());
             	    // vamsCSharp3.g:1795:17: ( ELSIF condition simultaneous_statement_part )*
-            	    while ( stream_ELSIF.HasNext() || stream_condition.HasNext() || stream_simultaneous_statement_part.HasNext() )
+            	    while ( stream_ELSIF.HasNext() )
             	    {
             	        adaptor.AddChild(root_1, stream_ELSIF.NextNode());
             	        adaptor.AddChild(root_1, stream_condition.NextTree());
