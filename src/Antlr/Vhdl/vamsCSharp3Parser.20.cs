@@ -518,7 +518,7 @@ namespace Antlr.Vhdl {
 					// synpred476, 478 or 481 for IF, CASE and PROCEDURAL.
 					if ( (LA256_2 == NULLTOK) ) { s = 5; }
 					else if ( ((LA256_2 >= PLUS && LA256_2 <= MINUS)) && (synpred474_vamsCSharp3()) ) { s = 2; }
-					else if ( ((LA256_2 >= BASIC_IDENTIFIER && LA256_2 <= EXTENDED_IDENTIFIER)) && (synpred474_vamsCSharp3()) ) { s = BREAK; }
+					else if ( ((LA256_2 >= BASIC_IDENTIFIER && LA256_2 <= EXTENDED_IDENTIFIER)) && (synpred474_vamsCSharp3()) ) { s = 1; }
 					else if ( (LA256_2 == STRING_LITERAL) && (synpred474_vamsCSharp3()) ) { s = 3; }
 					else if ( (LA256_2 == LPAREN) && (synpred474_vamsCSharp3()) ) { s = 4; }
 					else if ( (LA256_2 == BIT_STRING_LITERAL) && (synpred474_vamsCSharp3()) ) { s = 6; }
