@@ -382,9 +382,9 @@ namespace Antlr.Vhdl
 				{
 					// VAMSCSharp3.g:39:15: ( formal_part ARROW )?
 					int alt72 = 2;
-					// Whether the formal prefix is present is predicted by dfa22, which may
+					// Whether the formal prefix is present is predicted by dfa72, which may
 					// inspect more than the next token, not by a single-token test.
-					alt72 = dfa22.Predict(input);
+					alt72 = dfa72.Predict(input);
 					switch (alt72) 
 					{
 					    case 1 :
