@@ -35,14 +35,13 @@ namespace GraphicalObjects
         }
         public string GetXHDLString()
         {
-            // The values are written in as they are, without escaping, so a name holding markup
-            // characters makes the output invalid.
+            // The text values are escaped so that markup characters in them keep the output valid.
             String temp = "\t\t<Module>\n";
 
-            temp += "\t\t\t<Name>" + this.name + "</Name>\n";
-            temp += "\t\t\t<NameLang>" + this.nameLang + "</NameLang>\n";
-            temp += "\t\t\t<Type>" + this.type + "</Type>\n";
-            temp += "\t\t\t<Path>" + this.path + "</Path>\n";
+            temp += "\t\t\t<Name>" + System.Security.SecurityElement.Escape(this.name) + "</Name>\n";
+            temp += "\t\t\t<NameLang>" + System.Security.SecurityElement.Escape(this.nameLang) + "</NameLang>\n";
+            temp += "\t\t\t<Type>" + System.Security.SecurityElement.Escape(this.type) + "</Type>\n";
+            temp += "\t\t\t<Path>" + System.Security.SecurityElement.Escape(this.path) + "</Path>\n";
             temp += "\t\t\t<PosX1>" + this.posX1.ToString() + "</PosX1>\n";
             temp += "\t\t\t<PosY1>" + this.posY1.ToString() + "</PosY1>\n";
             temp += "\t\t\t<PosX2>" + this.posX2.ToString() + "</PosX2>\n";

@@ -176,8 +176,8 @@ namespace GraphicalObjects
             {
                 XHDLString = XHDLString + Tabs(tabs) + "<Map>\n";
                 tabs++;
-                XHDLString = XHDLString + Tabs(tabs) + "<PortName>" + this.port.GetName() + "</PortName>\n";
-                XHDLString = XHDLString + Tabs(tabs) + "<ModulePath>" + this.port.GetModulePath() + "</ModulePath>\n";
+                XHDLString = XHDLString + Tabs(tabs) + "<PortName>" + System.Security.SecurityElement.Escape(this.port.GetName()) + "</PortName>\n";
+                XHDLString = XHDLString + Tabs(tabs) + "<ModulePath>" + System.Security.SecurityElement.Escape(this.port.GetModulePath()) + "</ModulePath>\n";
                 tabs--;
                 XHDLString = XHDLString + Tabs(tabs) + "</Map>\n";
             }

@@ -35,13 +35,13 @@ namespace GraphicalObjects
 
         public string GetXHDLString()
         {
-            // Values are concatenated without XML escaping, so a name or path containing '<' or
-            // '&' yields malformed output. Width, node, module, value and signals are not written.
+            // The text values are escaped so that markup characters in them keep the output valid.
+            // Width, node, module, value and signals are not written.
             string tempString = "\t\t<Port>\n";
-            tempString += "\t\t\t<Name>" + name + "</Name>\n";
-            tempString += "\t\t\t<Orientation>" + orientation + "</Orientation>\n";
-            tempString += "\t\t\t<DataType>" + dataType + "</DataType>\n";
-            tempString += "\t\t\t<ModulePath>" + modulePath + "</ModulePath>\n";
+            tempString += "\t\t\t<Name>" + System.Security.SecurityElement.Escape(name) + "</Name>\n";
+            tempString += "\t\t\t<Orientation>" + System.Security.SecurityElement.Escape(orientation) + "</Orientation>\n";
+            tempString += "\t\t\t<DataType>" + System.Security.SecurityElement.Escape(dataType) + "</DataType>\n";
+            tempString += "\t\t\t<ModulePath>" + System.Security.SecurityElement.Escape(modulePath) + "</ModulePath>\n";
             tempString += "\t\t\t<PosX1>" + PosX1.ToString() + "</PosX1>\n";
             tempString += "\t\t\t<PosY1>" + PosY1.ToString() + "</PosY1>\n";
             tempString += "\t\t\t<PosX2>" + PosX2.ToString() + "</PosX2>\n";

@@ -32,14 +32,13 @@ namespace GraphicalObjects
 
         /// <summary>
         /// Writes the signal as an XML fragment at two tabs of indent, with the route nodes at
-        /// depth 4. Text is placed between the tags without escaping. The start node must be set,
-        /// or this throws.
+        /// depth 4. Text is escaped between the tags. The start node must be set, or this throws.
         /// </summary>
         public string GetXHDLString()
         {
             string xmls = "\t\t<Signal>\n";
-            xmls += "\t\t\t<Name>" + name + "</Name>\n";
-            xmls += "\t\t\t<DataType>" + dataType + "</DataType>\n";
+            xmls += "\t\t\t<Name>" + System.Security.SecurityElement.Escape(name) + "</Name>\n";
+            xmls += "\t\t\t<DataType>" + System.Security.SecurityElement.Escape(dataType) + "</DataType>\n";
             xmls += "\t\t\t<IsClock>" + isClock.ToString() + "</IsClock>\n";
             xmls += "\t\t\t<PortMap>\n";
 
@@ -47,8 +46,8 @@ namespace GraphicalObjects
             for (int i = 0; i < list.Count; i++)
             {
                 xmls += "\t\t\t\t<Map>\n";
-                xmls += "\t\t\t\t\t<PortName>" + list[i].GetName() + "</PortName>\n";
-                xmls += "\t\t\t\t\t<ModulePath>" + list[i].GetModulePath() + "</ModulePath>\n";
+                xmls += "\t\t\t\t\t<PortName>" + System.Security.SecurityElement.Escape(list[i].GetName()) + "</PortName>\n";
+                xmls += "\t\t\t\t\t<ModulePath>" + System.Security.SecurityElement.Escape(list[i].GetModulePath()) + "</ModulePath>\n";
                 xmls += "\t\t\t\t</Map>\n";
             }
 
