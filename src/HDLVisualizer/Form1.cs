@@ -327,9 +327,9 @@ namespace HDLVisualizer.SystemCToXML
                 {
                     temp += actual.Substring(0, tmp2);
                     actual = actual.Remove(0, tmp2 + 1);
-                    // A separator is only appended after a segment longer than one character, so a
+                    // A separator is only appended after a segment that is not empty, so a
                     // doubled backslash does not produce "//".
-                    if (tmp2 > 1)
+                    if (tmp2 > 0)
                     {
                         temp = temp + '/';
                     }

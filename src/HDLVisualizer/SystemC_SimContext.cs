@@ -117,11 +117,10 @@ namespace HDLVisualizer
                 else if ((BSVal != -1 && BSVal < Spaceval) || Spaceval == -1)
                 {
                     // Copies the segment before the backslash; a slash is added only when that
-                    // segment has more than one character, so "ab\" gives "ab/" but "a\" gives "a"
-                    // with no separator.
+                    // segment is not empty, so "ab\" gives "ab/" and "a\" gives "a/".
                     Returnstr += WindowsPath.Substring(0, BSVal);
                     WindowsPath = WindowsPath.Remove(0, BSVal + 1);
-                    if(BSVal > 1)Returnstr += '/';
+                    if(BSVal > 0)Returnstr += '/';
                 }
                 else
                 {
