@@ -285,7 +285,6 @@ namespace HDLVisualizer
             // 
             this.clock1.Enabled = false;
             this.clock1.Location = new System.Drawing.Point(111, 317);
-            this.clock1.MaxLength = 1;
             this.clock1.Name = "clock1";
             this.clock1.Size = new System.Drawing.Size(121, 20);
             this.clock1.TabIndex = 29;
@@ -295,7 +294,6 @@ namespace HDLVisualizer
             // 
             this.clock2.Enabled = false;
             this.clock2.Location = new System.Drawing.Point(111, 343);
-            this.clock2.MaxLength = 1;
             this.clock2.Name = "clock2";
             this.clock2.Size = new System.Drawing.Size(121, 20);
             this.clock2.TabIndex = 30;
