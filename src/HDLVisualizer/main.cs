@@ -178,7 +178,7 @@ namespace HDLVisualizer
                 Project_tabs.SelectedIndex = Project_tabs.TabCount - 1;
                 SelectedTab = ((TabPageProject)Project_tabs.SelectedTab);
             }
-            saveToolStripMenuItem.Enabled = true;
+            if (SelectedProject != null) saveToolStripMenuItem.Enabled = true;
         }
 
         private void vHDLSourceFilevhdlhdlToolStripMenuItem_Click(object sender, EventArgs e)
@@ -919,9 +919,9 @@ namespace HDLVisualizer
                     // direct submodules of the double clicked module
                     foreach (Modules child in display.GetInitializator().GetModulesList())
                     {
-                        // A direct child starts with the parent's path and has exactly one more
-                        // dot. For "top.u1" this takes "top.u1.a" but not "top.u1.a.b".
-                        if (child.GetPath().StartsWith(module.GetPath()) && child.GetPath().ToCharArray().Count(c => c == '.') == depth + 1)
+                        // A direct child starts with the parent's path and a dot, and has one more
+                        // dot. For "top.u1" this takes "top.u1.a" but not "top.u1.a.b" or "top.u10.a".
+                        if (child.GetPath().StartsWith(module.GetPath() + ".") && child.GetPath().ToCharArray().Count(c => c == '.') == depth + 1)
                         {
                             children.Add(child);
                         }
@@ -943,7 +943,7 @@ namespace HDLVisualizer
         {
             // This is the same ".v" test as the syntax check, admitting both VHDL and Verilog
             // files.
-            if (SelectedTab.SourceFiles.SelectedItem.ToString().Contains(".v"))
+            if (SelectedTab.SourceFiles.SelectedItem.ToString().Contains(".v") && SelectedTab.SourceFiles.SelectedIndex < SelectedProject.getSourceFiles().Count())
             {
                 string sourcePath = SelectedProject.getSourceFiles()[SelectedTab.SourceFiles.SelectedIndex].getPath();
                 frmtestbench testbench = new frmtestbench(sourcePath, ref SelectedProject);
@@ -958,7 +958,7 @@ namespace HDLVisualizer
 
         private void createVCDToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            if (SelectedTab.SourceFiles.SelectedItem.ToString().Contains(".v"))
+            if (SelectedTab.SourceFiles.SelectedItem.ToString().Contains(".v") && SelectedTab.SourceFiles.SelectedIndex < SelectedProject.getSourceFiles().Count())
             {
                 frmsimtime simtime = new frmsimtime(SelectedProject.getType(), ref SelectedProject, SelectedProject.getSourceFiles()[SelectedTab.SourceFiles.SelectedIndex].getPath());
                 simtime.Name = SelectedProject.getName();

@@ -191,6 +191,13 @@ namespace HDLVisualizer.Tests
                 VCDToINT.VCDToXML vcd = new VCDToINT.VCDToXML();
                 vcd.Parse(project.getVCD().getPath());
                 Assert.Contains(vcd.GetVars(), v => v.Name == "y");
+
+                // with the VCD file chosen in the list, Create VCD asks for a source file
+                TabPageProject tab = program.Field<TabPageProject>("SelectedTab");
+                tab.RefreshList();
+                tab.SourceFiles.SelectedIndex = tab.SourceFiles.Items.Count - 1;
+                program.Click("createVCDToolStripMenuItem_Click");
+                Assert.Equal("Select a VHDL or Verilog file!", program.Messages.Last());
             }
         }
 
