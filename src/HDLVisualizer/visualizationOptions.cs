@@ -81,13 +81,16 @@ namespace HDLVisualizer {
                 main.VisualisationHorizontalLimit = 0;
                 main.VisualisationVerticalLimit = 0;
             } else if (radioButton2.Checked){
-                // Apply is enabled here only after the text parsed as an integer above 1, so Parse
-                // is not expected to throw.
-                main.VisualisationHorizontalLimit = int.Parse(textBox1.Text);
+                // Apply can stay enabled after a mouse paste, so the text is checked again before use.
+                int limit;
+                if (!int.TryParse(textBox1.Text, out limit) || limit <= 1) { apply.Enabled = false; return; }
+                main.VisualisationHorizontalLimit = limit;
                 main.VisualisationVerticalLimit = 0;
             } else if (radioButton3.Checked){
+                int limit;
+                if (!int.TryParse(textBox2.Text, out limit) || limit <= 1) { apply.Enabled = false; return; }
                 main.VisualisationHorizontalLimit = 0;
-                main.VisualisationVerticalLimit = int.Parse(textBox2.Text);
+                main.VisualisationVerticalLimit = limit;
             }
             
             this.Close();
