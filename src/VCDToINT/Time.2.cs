@@ -32,8 +32,8 @@ namespace VCDToINT
         }
 
         /// <summary>
-        /// Converts to nanoseconds by dividing by ten to the scale's decimal offset from ns, e.g.
-        /// 5000 in us divides by 1000.
+        /// Converts to nanoseconds by multiplying by ten to the scale's decimal offset from ns, e.g.
+        /// 5 in us multiplies by 1000; finer scales divide instead.
         /// </summary>
         public int nsValue
         {
@@ -51,7 +51,7 @@ namespace VCDToINT
                 }
                 // Adding 0.1 before the int cast keeps a power such as 999.999 from truncating
                 // below 1000.
-                return Convert.ToInt32(_value) / (int)(Math.Pow(10, deci)+0.1);
+                return deci >= 0 ? Convert.ToInt32(_value) * (int)(Math.Pow(10, deci)+0.1) : Convert.ToInt32(_value) / (int)(Math.Pow(10, -deci)+0.1);
             }
         }
 
