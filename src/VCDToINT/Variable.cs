@@ -321,14 +321,14 @@ namespace VCDToINT
                 if (type == "vhdl")
                 {
                     if (Convert.ToInt32(_time[i].nsValue) > time)
-                        return _data[i - 1].ToString();
+                        return i > 0 ? _data[i - 1].ToString() : "";
                 }
                 else if (Convert.ToInt32(_time[i].Value) > time)
                 {
-                    return _data[i - 1].ToString();
+                    return i > 0 ? _data[i - 1].ToString() : "";
                 }
             }
-            return _data[_data.Count - 1].ToString();
+            return _data.Count > 0 ? _data[_data.Count - 1].ToString() : "";
         }
 
         /// <summary>
