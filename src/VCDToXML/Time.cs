@@ -28,9 +28,8 @@ namespace VCDToXML
         {
             _scaleunit = ts;
             _scalevalue = v;
-            // The value is parsed as Int32 even though it is stored as Int64, so times above
-            // 2147483647 throw here.
-            _value = Convert.ToInt32(t);
+            // The value is parsed as Int64 to match the stored field.
+            _value = Convert.ToInt64(t);
         }
 
 
