@@ -262,12 +262,13 @@ namespace VCDToXML
         public List<object> getValues()
         {
 
+            List<object> values = new List<object>();
             for (int i = 0; i < _data.Count; i++)
             {
-                _data[i] = _data[i].ToString().Replace("b", "");
+                values.Add(_data[i].ToString().Replace("b", ""));
             }
 
-            return _data;
+            return values;
 
         }
         /// <summary>
@@ -288,15 +289,13 @@ namespace VCDToXML
         {
             for (int t = 0; t < _time.Count; t++)
             {
-                // If the first time is already later than the requested time, t is 0 and reading
-                // index -1 throws. An empty list also throws at the final return.
                 if (Convert.ToInt32(_time[t].Value) > time)
                 {
-                    return _data[t - 1].ToString();
+                    return t > 0 ? _data[t - 1].ToString() : "";
                 }
 
             }
-            return _data[_data.Count - 1].ToString();
+            return _data.Count > 0 ? _data[_data.Count - 1].ToString() : "";
         }
         /// <summary>
         /// Vrati nejvetsi cas vsech stavu
