@@ -34,6 +34,7 @@ namespace VHDL2XML
         private int maxLeft = 900;
         private List<Antlr.Runtime.Tree.ITree> _ConditionalSignalAssigments = new List<Antlr.Runtime.Tree.ITree>();
 	private Assignments portvalues = new Assignments();
+        private List<String> zmenActive = new List<String>();
         public bool IsStructure
         {
             get { return _IsStructure; }
@@ -835,11 +836,14 @@ namespace VHDL2XML
         /// <summary>
         /// Replaces every occurrence of " s1 " in the values of non-Vystuny assignments with s2.
         /// Each changed assignment then pushes its own new value onward under its own name, so
-        /// substitutions chain through the whole list. An empty s2 never replaces anything. If
-        /// assignments refer to each other in a cycle, the recursion does not stop.
+        /// substitutions chain through the whole list. An empty s2 never replaces anything. A
+        /// name that is already being pushed onward is not pushed again, so a cycle ends there.
         /// </summary>
         public void Zmen(String s1, String s2)
         {
+            if (zmenActive.Contains(s1))
+                return;
+            zmenActive.Add(s1);
             foreach (Assignment pr3 in portvalues.pr)
             {
                 if (pr3.Vystuny())
@@ -857,7 +861,7 @@ namespace VHDL2XML
                             Zmen(pr3.Nazov(), pr3.Hodnota());
                 }
             }
-
+            zmenActive.Remove(s1);
         }
         /// <summary>
         /// Removes every space. For example, "( 3 )" becomes "(3)".
