@@ -103,8 +103,8 @@ namespace VHDL2XML
                 }
                 catch (Exception e)
                 {
-                    // Any failure while lexing, parsing or walking one file, including Int32.Parse
-                    // on a non-literal range bound, ends up here and stops the remaining files.
+                    // Any failure while lexing, parsing or walking one file ends up here and stops
+                    // the remaining files.
                     throw new Exception("Could not parse file: " + item.FileName + " " + e.Message);
                 }
             }
@@ -412,9 +412,10 @@ namespace VHDL2XML
                 string type = GrammarTreeToString.ToMyString2(tree.GetChild(1));
                 int count = 0;
                 // Width of a ranged type is the span of its literal bounds plus one, for example
-                // "7 downto 0" gives 1 + |7 - 0| = 8 and "0 to 3" gives 4; a type without a range
-                // counts as 1.
-                if (tree.GetChild(1).GetChild(0).ChildCount == 4) count = 1 + Math.Abs(Int32.Parse(GrammarTreeToString.ToMyString2(tree.GetChild(1).GetChild(0).GetChild(2).GetChild(0))) - Int32.Parse(GrammarTreeToString.ToMyString2(tree.GetChild(1).GetChild(0).GetChild(2).GetChild(2)))); else count = 1;
+                // "7 downto 0" gives 1 + |7 - 0| = 8 and "0 to 3" gives 4; a type without a range,
+                // or with a bound that is not a number such as "n - 1", counts as 1.
+                int lo, hi;
+                if (tree.GetChild(1).GetChild(0).ChildCount == 4 && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(1).GetChild(0).GetChild(2).GetChild(0)), out lo) && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(1).GetChild(0).GetChild(2).GetChild(2)), out hi)) count = 1 + Math.Abs(lo - hi); else count = 1;
                 string value = "";
                 // The default text is read from child 2 whether the declaration has three or four
                 // children.
@@ -480,7 +481,8 @@ namespace VHDL2XML
                     {
                         type = GrammarTreeToString.ToMyString2(tree.GetChild(i));
                         // Same width rule as signal declarations: "15 downto 0" gives 16.
-                        if (tree.GetChild(i).GetChild(0).ChildCount == 4) count = 1 + Math.Abs(Int32.Parse(GrammarTreeToString.ToMyString2(tree.GetChild(i).GetChild(0).GetChild(2).GetChild(0))) - Int32.Parse(GrammarTreeToString.ToMyString2(tree.GetChild(i).GetChild(0).GetChild(2).GetChild(2)))); else count = 1;
+                        int lo, hi;
+                        if (tree.GetChild(i).GetChild(0).ChildCount == 4 && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(i).GetChild(0).GetChild(2).GetChild(0)), out lo) && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(i).GetChild(0).GetChild(2).GetChild(2)), out hi)) count = 1 + Math.Abs(lo - hi); else count = 1;
                     }
                     else if (tree.GetChild(i).Type == MODE)
                     {

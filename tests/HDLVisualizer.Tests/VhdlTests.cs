@@ -43,6 +43,11 @@ namespace HDLVisualizer.Tests
             Assert.Equal(new[] { "top(rtl).u1.q", "top(rtl).u2.d" }, s1.GetPortList().Select(p => p.GetModulePath() + "." + p.GetName()));
             Ports a = ports.Single(p => p.GetName() == "a" && p.GetModulePath() == "top(rtl)");
             Assert.Contains(a.GetSignal(0).GetPortList(), p => p.GetModulePath() == "top(rtl).u1" && p.GetName() == "d");
+
+            // a port and a signal whose range bound names a generic
+            string generic = "entity g is generic (n : integer := 4); port (d : in bit_vector(n - 1 downto 0); q : out bit); end g;\n"
+                + "architecture rtl of g is signal s : bit_vector(n - 1 downto 0); begin s <= d; q <= s(0); end rtl;\n";
+            Assert.Equal(new[] { "d", "q" }, Parse(generic).Entities.Single().Ports.Select(p => p.Name));
         }
 
         [Fact]
