@@ -476,7 +476,7 @@ namespace VerilogToXML
                             do
                             {
                                 index++;
-                            } while (!((!this.IsInNetList(tree.GetChild(index).Text)) && (!(tree.GetChild(index).Type == VerilogParser.MINUS ||
+                            } while (!((!this.IsInNetList(tree.GetChild(index).Text) && tree.GetChild(index).Type != VerilogParser.IDENTIFIER && tree.GetChild(index).Type != VerilogParser.HIERARCHICALIDENTIFIER) && (!(tree.GetChild(index).Type == VerilogParser.MINUS ||
                                 tree.GetChild(index).Type == VerilogParser.ADD ||
                                 tree.GetChild(index).Type == VerilogParser.DIV ||
                                 tree.GetChild(index).Type == VerilogParser.TIMES ||
