@@ -68,7 +68,7 @@ namespace VerilogToXML
         /// which the type getters below treat as a single bit.
         /// </summary>
         public int GetRange() { return Math.Abs(_up-_down)+1; }
-        public string GetPortXVHDLtype() { if (GetRange() == 1) return "bit"; else return "bit_vector(" + _down + "to" + _up + ")"; }
+        public string GetPortXVHDLtype() { if (GetRange() == 1) return "bit"; else return "bit_vector(" + _down + " to " + _up + ")"; }
         public string GetPortXVerilogType() { if (GetRange() == 1) return "bit"; else return "bit_vector(" + _down + "to" + _up + ")"; }
         public int GetDown() { return _down; }
         public int GetUp() { return _up; }
