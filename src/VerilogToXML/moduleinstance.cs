@@ -167,11 +167,11 @@ public class ModuleInstance
                     (tree.GetChild(index + 7).Type == TokenNumber) &&
                     ((pc.NetBitList).Capacity >= Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text)))
             {
-                // Part select [a:b] marks bits counted from 0, not from a, on both sides. For
-                // example, [5:2] marks |2 - 5| = 3 bits, 0 to 2.
-                for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text)); i++)
+                // Part select [a:b] marks |b - a| + 1 bits, net bits from the lower bound and port
+                // bits from 0. For example, [5:2] marks net bits 2 to 5 onto port bits 0 to 3.
+                for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text)) + 1; i++)
                 {
-                    pc.NetBitList[i] = true;
+                    pc.NetBitList[Math.Min(Convert.ToInt32(tree.GetChild(index + 7).Text), Convert.ToInt32(tree.GetChild(index + 5).Text)) + i] = true;
                     pc.PortBitList[i] = true;
                 }
                 net.Connections.Add(pc);
@@ -295,10 +295,10 @@ public class ModuleInstance
                     ((pc.NetBitList).Capacity >= Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)))
             {
 
-                // Same counting as the named part select: bits 0 to |b - a| - 1 on both sides.
-                for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)); i++)
+                // Same counting as the named part select: |b - a| + 1 bits, net from the lower bound, port from 0.
+                for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)) + 1; i++)
                 {
-                    pc.NetBitList[i] = true;
+                    pc.NetBitList[Math.Min(Convert.ToInt32(tree.GetChild(index + 4).Text), Convert.ToInt32(tree.GetChild(index + 2).Text)) + i] = true;
                     pc.PortBitList[i] = true;
                 }
                 net.Connections.Add(pc);
