@@ -208,7 +208,7 @@ public partial class vamsCSharp3Parser : Antlr.Runtime.Parser
 			// ahead and returns an alternative number from 1 to 14; the initial 14 is always
 			// overwritten. If no alternative fits, the error comes from the prediction and ends up
 			// in the catch below.
-			alt596 = dfa229.Predict(input);
+			alt596 = dfa596.Predict(input);
 			switch (alt596) 
 			{
 			    case 1 :
