@@ -23,7 +23,7 @@ namespace VHDL2XML
         private const int CT_COMPONENT_DECLARATION = 140;
         private const int CT_SIGNAL_DECLARATION = 139;
         private const int CT_COMPONENT_CONFIG_SPECIFICATION = 141;
-        private const int WAVEFORM = 166;
+        private const int CONDITIONAL_SIGNAL_ASSIGNMENT = 166;
         private const int CT_COMPONENT_INSTANTIATION_STATEMENT = 154;
         private const int CT_PORT_MAP_ASPECT = 151;
         private const int ENTITY_ASPECT = 145;
@@ -33,8 +33,8 @@ namespace VHDL2XML
         private const int ALL = 60;
         private const int OTHERS = 33;
         private const int SIGNAL_DEFAULT_TEXT = 335;
-        private const int INTERFACE_LIST = 122;
-        private const int INTERFACE_DECLARATION = 127;
+        private const int PORT_CLAUSE = 122;
+        private const int INTERFACE_SIGNAL_DECLARATION = 127;
         private const int SIGNAL_TYPE = 130;
         private const int MODE = 165;
         private const int IN = 70;
@@ -44,8 +44,8 @@ namespace VHDL2XML
         private const int LINKAGE = 85;
         private const int IDENTIFIER_LIST = 128;
         private const int EXPRESSION_OPERATOR = 349;
-        private const int PLUS = 62;
-        private const int MINUS = 63;
+        private const int ABS = 62;
+        private const int NOT = 63;
         private const int AND = 76;
         private const int OR = 77;
         private const int NAND = 78;
@@ -179,7 +179,7 @@ namespace VHDL2XML
                 return;
             }
 
-            if (tree.Type == WAVEFORM)
+            if (tree.Type == CONDITIONAL_SIGNAL_ASSIGNMENT)
             {
                 architecture.ConditionalSignalAssigments.Add(tree);
                 return;
@@ -450,7 +450,7 @@ namespace VHDL2XML
                 component.Ports = new List<EntityPort>();
                 for (int i = 0; i < tree.ChildCount; i++)
                 {
-                    if (tree.GetChild(i).Type == INTERFACE_LIST)
+                    if (tree.GetChild(i).Type == PORT_CLAUSE)
                     {
                         component.Ports.AddRange(ParseInterfaceSignal(tree.GetChild(i)));
                     }
@@ -461,14 +461,14 @@ namespace VHDL2XML
         }
 
         /// <summary>
-        /// Recurses until it reaches interface declarations, so nested lists are flattened into one
-        /// port list in source order.
+        /// Recurses until it reaches interface signal declarations, so nested lists are flattened into
+        /// one port list in source order.
         /// </summary>
         private List<EntityPort> ParseInterfaceSignal(ITree tree)
         {
             List<EntityPort> retval = new List<EntityPort>();
 
-            if (tree.Type == INTERFACE_DECLARATION)
+            if (tree.Type == INTERFACE_SIGNAL_DECLARATION)
             {
                 // A declaration with no mode keeps IN, and one with no type keeps "unknown" and
                 // width 0.
@@ -553,7 +553,7 @@ namespace VHDL2XML
                 ITree part = tree.GetChild(1);
                 for (int i = 0; i < part.ChildCount; i++)
                 {
-                    if (part.GetChild(i).Type == INTERFACE_LIST)
+                    if (part.GetChild(i).Type == PORT_CLAUSE)
                     {
                         entity.Ports.AddRange(ParseInterfaceSignal(part.GetChild(i)));
                     }
@@ -1286,13 +1286,12 @@ namespace VHDL2XML
             if (tree.GetChild(0).Type==EXPRESSION_OPERATOR)
             {
                 // For types other than bit, bit_vector, std_logic and std_logic_vector, a leading
-                // unary plus returns the absolute value of the operand, for example "+ -5" gives
-                // "5".
-                if (tree.GetChild(0).GetChild(0).Type==PLUS && type != "bit" && type!="bit_vector" && type!="std_logic" && type!="std_logic_vector")
+                // abs returns the absolute value of the operand, for example "abs -5" gives "5".
+                if (tree.GetChild(0).GetChild(0).Type==ABS && type != "bit" && type!="bit_vector" && type!="std_logic" && type!="std_logic_vector")
                     return  Math.Abs(Int32.Parse(RecurzCalc(tree.GetChild(1), type))).ToString();
-                // For bit, boolean and std_logic, a leading unary minus inverts a logic literal:
+                // For bit, boolean and std_logic, a leading not inverts a logic literal:
                 // "0" or "false" gives "1". Other operands fall through to the loop below.
-                if (tree.GetChild(0).GetChild(0).Type==MINUS && (type =="bit" || type=="boolean" ||type=="std_logic"))
+                if (tree.GetChild(0).GetChild(0).Type==NOT && (type =="bit" || type=="boolean" ||type=="std_logic"))
                 {
                     res = RecurzCalc(tree.GetChild(1), type);
                     if (res=="0" || res=="false") return "1";
