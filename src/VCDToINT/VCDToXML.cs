@@ -20,20 +20,20 @@ namespace VCDToINT
         private const int TOKEN_TIMESCALE = 9;
         private const int TOKEN_BINARYVALUE = 10;
         private const int TOKEN_VALUE = 11;
-        private const int TOKEN_SPECIALIDENTIFIER = 12;
+        private const int TOKEN_TIMESCALE_UNIT = 12;
         private const int TOKEN_SCOPE = 13;
-        private const int TOKEN_SPACE = 14;
+        private const int TOKEN_SCOPE_TYPE = 14;
         private const int TOKEN_ID = 15;
         private const int TOKEN_VARS = 16;
-        private const int TOKEN_WIRE = 17;
+        private const int TOKEN_VAR_TYPE = 17;
         private const int TOKEN_ENDDEFINITIONS = 18;
         private const int TOKEN_DUMPOFF = 19;
         private const int TOKEN_DUMPVARS = 20;
         private const int TOKEN_DUMPON = 21;
         private const int TOKEN_DUMPALL = 22;
         private const int TOKEN_TIME = 23;
-        private const int TOKEN_BINARY = 24;
-        private const int TOKEN_REAL = 25;
+        private const int TOKEN_REAL_VALUE = 24;
+        private const int TOKEN_STRING_VALUE = 25;
 
         string _version;
         string _date;
@@ -123,7 +123,7 @@ namespace VCDToINT
                         _currenttime = new Time(_timescaleunit, _timescalevalue, ((CommonTree)vcd.Children[i++]).Text.Remove(0, 1));
                     }
                     //Jestlize zmena hodnoty ve dvouhodnotové logice
-                    else if ((((CommonTree)vcd.Children[i]).Type == TOKEN_VALUE) && (((CommonTree)vcd.Children[i + 1]).Type == TOKEN_ID) || (((CommonTree)vcd.Children[i]).Type == TOKEN_BINARY) || (((CommonTree)vcd.Children[i]).Type == TOKEN_REAL))
+                    else if ((((CommonTree)vcd.Children[i]).Type == TOKEN_VALUE) && (((CommonTree)vcd.Children[i + 1]).Type == TOKEN_ID) || (((CommonTree)vcd.Children[i]).Type == TOKEN_REAL_VALUE) || (((CommonTree)vcd.Children[i]).Type == TOKEN_STRING_VALUE))
                     {
                         // Every variable with this identifier gets the value, so several
                         // declarations sharing one identifier all receive the same change. The
@@ -253,7 +253,7 @@ namespace VCDToINT
                 {
                     // Two-token form, number then unit, such as "10 ns". An unknown number becomes
                     // 1 and an unknown unit becomes seconds.
-                    if (((CommonTree)tree.Children[index]).Type == TOKEN_VALUE && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_SPECIALIDENTIFIER)
+                    if (((CommonTree)tree.Children[index]).Type == TOKEN_VALUE && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_TIMESCALE_UNIT)
                     {
                         switch (((CommonTree)tree.Children[index]).Text)
                         {
@@ -332,7 +332,7 @@ namespace VCDToINT
         private void ParseScope(CommonTree tree, ref int index)
         {
             //scope <type> name
-            while (((CommonTree)tree.Children[index]).Type == TOKEN_SCOPE && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_SPACE && ((CommonTree)tree.Children[index + 3]).Type == TOKEN_END)
+            while (((CommonTree)tree.Children[index]).Type == TOKEN_SCOPE && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_SCOPE_TYPE && ((CommonTree)tree.Children[index + 3]).Type == TOKEN_END)
             {
                 // Pattern $scope type name $end: index+1 is the type, index+2 the name and index+3
                 // the $end. An unknown type is treated as module.
@@ -386,7 +386,7 @@ namespace VCDToINT
         private void ParseVars(CommonTree tree, ref int index)
         {
             //$var wire 1 ! CLK $end
-            while (((CommonTree)tree.Children[index]).Type == TOKEN_VARS && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_WIRE && ((CommonTree)tree.Children[index + 2]).Type == TOKEN_VALUE && ((CommonTree)tree.Children[index + 5]).Type == TOKEN_END)
+            while (((CommonTree)tree.Children[index]).Type == TOKEN_VARS && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_VAR_TYPE && ((CommonTree)tree.Children[index + 2]).Type == TOKEN_VALUE && ((CommonTree)tree.Children[index + 5]).Type == TOKEN_END)
             {
                 // Arguments are evaluated left to right, so the four pre-increments yield type,
                 // size, id and name in that order. A non-numeric size throws FormatException, and
@@ -414,7 +414,7 @@ namespace VCDToINT
         private void ParseVarsVHDL(CommonTree tree, ref int index)
         {
             //$var wire 1 ! CLK $end
-            while (((CommonTree)tree.Children[index]).Type == TOKEN_VARS && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_WIRE && ((CommonTree)tree.Children[index + 2]).Type == TOKEN_VALUE && ((CommonTree)tree.Children[index + 5]).Type == TOKEN_END)
+            while (((CommonTree)tree.Children[index]).Type == TOKEN_VARS && ((CommonTree)tree.Children[index + 1]).Type == TOKEN_VAR_TYPE && ((CommonTree)tree.Children[index + 2]).Type == TOKEN_VALUE && ((CommonTree)tree.Children[index + 5]).Type == TOKEN_END)
             {
                 index += 6;
             }
