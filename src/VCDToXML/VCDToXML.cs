@@ -29,7 +29,7 @@ namespace VCDToXML
         private const int EOF = -1;
         /// <summary>
         /// These codes must match the token types produced by VCDLexer; several pairs share a
-        /// number (10, 11 and 16), so a check against one name also accepts the other token of that
+        /// number (10 and 11), so a check against one name also accepts the other token of that
         /// number.
         /// </summary>
         private const int DATE_KEYWORD = 4;
@@ -51,7 +51,6 @@ namespace VCDToXML
         private const int SCOPE_TYPE = 14;
         private const int IDEN = 15;
         private const int VAR = 16;
-        private const int WHITESPACE = 16;
         private const int VCD_VAR_TYPE = 17;
         private const int ENDDEFINITION = 18;
         private const int DUMPOFF = 19;
@@ -112,7 +111,7 @@ namespace VCDToXML
                 ParseVarsVHDL(t,ref i);
 
                 // parse all scope and variable declarations in VCD file
-                while (t.Children[i].Type != -1 && t.Children[i].Type == SCOPE)
+                while (t.Children[i].Type != EOF && t.Children[i].Type == SCOPE)
                 {
                     ParseScope(t, ref i);
                     ParseVarsVHDL(t, ref i);
@@ -122,7 +121,7 @@ namespace VCDToXML
                 ParseEnddefinitions(t, ref i);
 
                 // parse timestamps and variable changes
-                while (t.Children[i].Type != -1)
+                while (t.Children[i].Type != EOF)
                 {
                     // A dump section is read to its $end; ParseDump stores the values it contains
                     // at the current timestamp.
@@ -480,7 +479,7 @@ namespace VCDToXML
                 // Each scope must close with $upscope right after its contents, or parsing stops
                 // with a syntax error that lists the next six tokens.
                 if (tree.Children[index].Type == UPSCOPE) ParseUpscope(tree, ref index);
-                else throw new Exception("Syntax error! After \"$scope\" declaration must follow variable declaration or next scope declaration or upscope.\n" + ((CommonTree)tree.Children[index]).Text + " " + ((CommonTree)tree.Children[index + 1]).Text + " " + ((CommonTree)tree.Children[index + 2]).Text + " " + ((CommonTree)tree.Children[index + 3]).Text + " " + ((CommonTree)tree.Children[index + 4]).Text + " " + ((CommonTree)tree.Children[index + 5]).Text + "\n" + tree.Children[index].Type + " sa nerovna " + WHITESPACE);
+                else throw new Exception("Syntax error! After \"$scope\" declaration must follow variable declaration or next scope declaration or upscope.\n" + ((CommonTree)tree.Children[index]).Text + " " + ((CommonTree)tree.Children[index + 1]).Text + " " + ((CommonTree)tree.Children[index + 2]).Text + " " + ((CommonTree)tree.Children[index + 3]).Text + " " + ((CommonTree)tree.Children[index + 4]).Text + " " + ((CommonTree)tree.Children[index + 5]).Text + "\n" + tree.Children[index].Type + " sa nerovna " + VAR);
             }
         }
 
