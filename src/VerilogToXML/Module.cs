@@ -21,25 +21,10 @@ namespace VerilogToXML
         protected int _treeIndex;
 
         /// <summary>
-        /// Raw token type numbers of the generated Verilog parser; they must match its token table
+        /// Raw token type number of the generated Verilog parser; it must match its token table
         /// and change whenever the grammar is regenerated.
         /// </summary>
-        private const int ModuleItemsToken = 69;
         private const int ChargeStrengthToken = 18;
-        /// <summary>
-        /// Each pair marks a start token and the token that closes it, so that ParsePortRegNet can
-        /// step over the whole group before looking for declarations.
-        /// </summary>
-        private const int SkippedGroup1Token = 156;
-        private const int SkippedGroup1EndToken = 157;
-        private const int SkippedGroup2Token = 158;
-        private const int SkippedGroup2EndToken = 159;
-        private const int SkippedGroup3Token = 79;
-        private const int SkippedGroup3EndToken = 80;
-        private const int SkippedGroup4Token = 81;
-        private const int SkippedGroup4EndToken = 82;
-        private const int SkippedGroup5Token = 83;
-        private const int SkippedGroup5EndToken = 84;
 
         public Module(String name, int index, CommonTree tree)
         {
@@ -507,8 +492,8 @@ namespace VerilogToXML
 
         /// <summary>
         /// Reads the header port list in parentheses and then the module body, up to the
-        /// module-items token. Only port and net declarations are handled there; every other token
-        /// is passed over. Returns the index of the module-items token.
+        /// endmodule token. Only port and net declarations are handled there; every other token
+        /// is passed over. Returns the index of the endmodule token.
         /// </summary>
         public int ParsePortRegNet(CommonTree tree, int index)
         {
@@ -531,7 +516,7 @@ namespace VerilogToXML
                         case VerilogParser.EOF:
                             throw (new Exception("---- ParsePortList ---- Unexpected end of file! ----"));
 
-                        case ModuleItemsToken:
+                        case VerilogParser.ENDMODULE:
                             throw (new Exception("---- ParsePortList ---- Unexpected end of module! ----"));
 
                         case VerilogParser.IDENTIFIER:
@@ -560,54 +545,55 @@ namespace VerilogToXML
 
                     }
                 }
-            // After a skipped group the index rests on its end token, and that token falls to the
-            // default case.
+            // A begin/end, fork/join, table, task or function group is stepped over whole before
+            // declarations are looked for. After a skipped group the index rests on its end token,
+            // and that token falls to the default case.
             while (true)
             {
                 index++;
-                if (tree.GetChild(index).Type == ModuleItemsToken)
+                if (tree.GetChild(index).Type == VerilogParser.ENDMODULE)
                 {
                     break;
                 }
 
-                if (tree.GetChild(index).Type == SkippedGroup1Token)
+                if (tree.GetChild(index).Type == VerilogParser.BEGIN)
                 {
                     do
                     {
                         index++;
-                    } while (tree.GetChild(index).Type != SkippedGroup1EndToken);
+                    } while (tree.GetChild(index).Type != VerilogParser.END);
                 }
 
-                if (tree.GetChild(index).Type == SkippedGroup2Token)
+                if (tree.GetChild(index).Type == VerilogParser.FORK)
                 {
                     do
                     {
                         index++;
-                    } while (tree.GetChild(index).Type != SkippedGroup2EndToken);
+                    } while (tree.GetChild(index).Type != VerilogParser.JOIN);
                 }
 
-                if (tree.GetChild(index).Type == SkippedGroup3Token)
+                if (tree.GetChild(index).Type == VerilogParser.TABLE)
                 {
                     do
                     {
                         index++;
-                    } while (tree.GetChild(index).Type != SkippedGroup3EndToken);
+                    } while (tree.GetChild(index).Type != VerilogParser.ENDTABLE);
                 }
 
-                if (tree.GetChild(index).Type == SkippedGroup4Token)
+                if (tree.GetChild(index).Type == VerilogParser.TASK)
                 {
                     do
                     {
                         index++;
-                    } while (tree.GetChild(index).Type != SkippedGroup4EndToken);
+                    } while (tree.GetChild(index).Type != VerilogParser.ENDTASK);
                 }
 
-                if (tree.GetChild(index).Type == SkippedGroup5Token)
+                if (tree.GetChild(index).Type == VerilogParser.FUNCTION)
                 {
                     do
                     {
                         index++;
-                    } while (tree.GetChild(index).Type != SkippedGroup5EndToken);
+                    } while (tree.GetChild(index).Type != VerilogParser.ENDFUNCTION);
                 }
 
                 x = tree.GetChild(index).Type;

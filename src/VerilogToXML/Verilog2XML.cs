@@ -110,29 +110,29 @@ namespace VerilogToXML
                 // closing type. If no closer follows, GetChild runs past the end.
                 for (int i = 0; i < tree.Children.Count; i++)
                 {
-                    if (tree.GetChild(i).Type == 156)
+                    if (tree.GetChild(i).Type == VerilogParser.BEGIN)
                     {
-                        while (tree.GetChild(++i).Type != 157) ;
+                        while (tree.GetChild(++i).Type != VerilogParser.END) ;
                     }
 
-                    if (tree.GetChild(i).Type == 158)
+                    if (tree.GetChild(i).Type == VerilogParser.FORK)
                     {
-                        while (tree.GetChild(++i).Type != 159) ;
+                        while (tree.GetChild(++i).Type != VerilogParser.JOIN) ;
                     }
 
-                    if (tree.GetChild(i).Type == 79)
+                    if (tree.GetChild(i).Type == VerilogParser.TABLE)
                     {
-                        while (tree.GetChild(++i).Type != 80) ;
+                        while (tree.GetChild(++i).Type != VerilogParser.ENDTABLE) ;
                     }
 
-                    if (tree.GetChild(i).Type == 81)
+                    if (tree.GetChild(i).Type == VerilogParser.TASK)
                     {
-                        while (tree.GetChild(++i).Type != 82) ;
+                        while (tree.GetChild(++i).Type != VerilogParser.ENDTASK) ;
                     }
 
-                    if (tree.GetChild(i).Type == 83)
+                    if (tree.GetChild(i).Type == VerilogParser.FUNCTION)
                     {
-                        while (tree.GetChild(++i).Type != 84) ;
+                        while (tree.GetChild(++i).Type != VerilogParser.ENDFUNCTION) ;
                     }
 
                     // Type 0 marks a node the grammar could not classify, and it aborts the whole
@@ -144,12 +144,12 @@ namespace VerilogToXML
 
                     // Modules and primitives are registered by their child index in the flat tree.
                     // Their bodies are scanned later from that position.
-                    if (tree.GetChild(i).Type == 67)
+                    if (tree.GetChild(i).Type == VerilogParser.MODULE)
                     {
                         AddModule(tree, tree.GetChild(i).ChildIndex);
                     }
 
-                    if (tree.GetChild(i).Type == 73)
+                    if (tree.GetChild(i).Type == VerilogParser.PRIMITIVE)
                     {
                         AddPrimitive(tree, tree.GetChild(i).ChildIndex);
                     }
@@ -243,30 +243,30 @@ namespace VerilogToXML
             // tree and the module list have drifted apart.
             if (tree.GetChild(index + 1).Text != module.Name) throw new Exception("---- Symstem error! ----");
 
-            // Scans until the type-69 node or until two children remain, because the checks below
-            // look up to i+2 ahead.
-            for (int i = index + 2; tree.Children[i].Type != 69 && i + 2 < tree.ChildCount; i++)
+            // Scans until the ENDMODULE node or until two children remain, because the checks
+            // below look up to i+2 ahead.
+            for (int i = index + 2; tree.Children[i].Type != VerilogParser.ENDMODULE && i + 2 < tree.ChildCount; i++)
             {
-                // An identifier, another identifier, then a type-5 node: that is a module name, an
-                // instance name and an opening. It counts only if the first identifier names a
+                // An identifier, another identifier, then an LPAREN node: that is a module name,
+                // an instance name and an opening. It counts only if the first identifier names a
                 // known module.
-                if (tree.GetChild(i).Type == 19 && tree.GetChild(i + 1).Type == 19 && tree.GetChild(i + 2).Type == 5 && GetModule(tree.GetChild(i).Text) != null)
+                if (tree.GetChild(i).Type == VerilogParser.IDENTIFIER && tree.GetChild(i + 1).Type == VerilogParser.IDENTIFIER && tree.GetChild(i + 2).Type == VerilogParser.LPAREN && GetModule(tree.GetChild(i).Text) != null)
                 {
                     module.ParseModuleInstance(tree, i, GetModule(tree.GetChild(i).Text));
                 }
                 // An identifier that names a known primitive starts a primitive instance. This
                 // check is not exclusive with the module check above.
-                if (tree.GetChild(i).Type == 19 && GetPrimitive(tree.GetChild(i).Text) != null)
+                if (tree.GetChild(i).Type == VerilogParser.IDENTIFIER && GetPrimitive(tree.GetChild(i).Text) != null)
                 {
                     module.ParsePrimitiveInstance(tree, i, GetPrimitive(tree.GetChild(i).Text));
                 }
 
-                // Types 116 to 141 are built-in gate keywords. The identifier after the keyword is
-                // taken as the instance name, and ports start at i+2; an unnamed gate is named
-                // after its keyword, and its ports start at i+1.
-                if (tree.GetChild(i).Type > 115 && tree.GetChild(i).Type < 142)
+                // Types AND to RTRANIF1 are built-in gate keywords. The identifier after the
+                // keyword is taken as the instance name, and ports start at i+2; an unnamed gate
+                // is named after its keyword, and its ports start at i+1.
+                if (tree.GetChild(i).Type >= VerilogParser.AND && tree.GetChild(i).Type <= VerilogParser.RTRANIF1)
                 {
-                    bool named = tree.GetChild(i + 1).Type == 19;
+                    bool named = tree.GetChild(i + 1).Type == VerilogParser.IDENTIFIER;
                     PrimitiveInstance pIns = new PrimitiveInstance(tree.GetChild(named ? i + 1 : i).Text, tree.GetChild(i).Text, module);
                     pIns.ParsePortList(tree, named ? i + 2 : i + 1);
                     module.ModuleInstanceList.Add(pIns);
