@@ -30,7 +30,7 @@ public class ModuleInstance
     protected const int TokenNumber = 15;
     protected const int TokenIdentifier = 19;
     protected const int TokenLparen = 5;
-    protected const int TokenOtherIdentifier = 52;
+    protected const int TokenEscapedIdentifier = 52;
 
     public Module Module;
     public Rectangle Position;
@@ -343,7 +343,7 @@ public class ModuleInstance
             // DOT means named mapping, an identifier or a concatenation means positional by order,
             // and a number means a constant.
             if (tree.GetChild(index).Type == TokenDot) return ParseNamedMapping(tree, index);//zde je potreba vysetrit aliasy
-            if (tree.GetChild(index).Type == TokenIdentifier || tree.GetChild(index).Type == TokenOtherIdentifier || tree.GetChild(index).Type == TokenLbrace)
+            if (tree.GetChild(index).Type == TokenIdentifier || tree.GetChild(index).Type == TokenEscapedIdentifier || tree.GetChild(index).Type == TokenLbrace)
                 return ParseImplicitMapping(tree, index, order);
             if (tree.GetChild(index).Type == TokenNumber)
                 return ParseConstant(tree, index, order);

@@ -54,7 +54,7 @@ public class PrimitiveInstance : ModuleInstance
                     pt = PortType.input;
                     continue;
                 case TokenIdentifier:
-                case TokenOtherIdentifier:
+                case TokenEscapedIdentifier:
                     PortInstance newpi = new PortInstance(this);
                     newpi.SetName(tree.GetChild(index).Text);
 
