@@ -76,7 +76,7 @@ namespace VCDToINT
                 VCDParser parser = new VCDParser(tokens);
                 if (ProgressChanged != null) ProgressChanged(this, new EventArgs());
 
-                CommonTree vcd = (CommonTree)parser.vcd_file_content().Tree;
+                CommonTree vcd = parser.vcd_file_content().Tree;
 
                 // Shared cursor into the tree's children. Each Parse* method advances it past what
                 // it consumed and leaves it unchanged when its section is absent, so the calls

@@ -95,7 +95,7 @@ namespace VCDToXML
    
                 // All later parsing walks the flat list of children of this root by index, so each
                 // Parse* helper leaves the index on the first token it did not consume.
-                CommonTree t = (CommonTree) parser.vcd_file_content().Tree; // getting tree to parse
+                CommonTree t = parser.vcd_file_content().Tree; // getting tree to parse
 
                 int i = 0; // counter to parsing
 
@@ -136,9 +136,8 @@ namespace VCDToXML
                         }
                     else if (((t.Children[i].Type == BIN_VECTOR && t.Children[i + 1].Type == IDEN) || t.Children[i].Type == R_VECTOR_MVL || t.Children[i].Type == S_VECTOR_MVL))
                     {
-                       foreach(var item in _vars)
+                       foreach(var _var in _vars)
                         {
-                            var _var = item;
                             // Every variable with a matching ID gets the value, not just the first
                             // one found.
                             if (_var.ID == t.Children[i + 1].Text) _var.AddValue(_currenttime, t.Children[i].Text);
@@ -153,9 +152,8 @@ namespace VCDToXML
                         // Substring(1) would give an empty ID that matches no declared variable.
                         if ((t.Children[i].Text.Length) > 1)
                         {
-                            foreach (var item in _vars)
+                            foreach (var _var in _vars)
                             {
-                                var _var = item;
                                 // A scalar change is one token: first character is the value, the
                                 // rest is the variable ID, so "1!" sets value "1" on the variable
                                 // whose ID is "!".
@@ -584,11 +582,9 @@ namespace VCDToXML
             
                 foreach (Variable v in _vars)
                 {
-                    var zzz = v.ScopeHierarchy;
-
                     // FindInstance throws when the top scope name does not match any module in the
                     // project.
-                    XElement z = FindInstance(xnew, zzz);
+                    XElement z = FindInstance(xnew, v.ScopeHierarchy);
                     
                     // The first variable for a node creates the VerilogVariables container; later
                     // ones are added to it.
@@ -647,9 +643,8 @@ namespace VCDToXML
             // Search the higher module in hierarchy
             var collection = xdoc.Element("VerilogProject").Element("Modules").Elements("Module");
 
-            foreach (var item in collection)
+            foreach (var z2 in collection)
             {
-                var z2 = item;
                 // scopename must have at least one entry, or indexing [0] throws.
                 if (z2.Attribute("ModuleName").Value == scopename[0])
                 {
@@ -683,10 +678,8 @@ namespace VCDToXML
             if (flag) return zz;
                 
                 z = null;
-                foreach (var item in collection)
+                foreach (var z2 in collection)
                 {
-                    var z2 = item;
-
                     if (z2.Attribute("ModuleName").Value == zz.Element("ModuleName").Value)
                     {
                         z = z2;

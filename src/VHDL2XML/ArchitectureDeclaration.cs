@@ -819,16 +819,13 @@ namespace VHDL2XML
         /// </summary>
         public void prirad()
         {
-            Assignment pr;
-            foreach (Assignment pr2 in portvalues.pr)
+            foreach (Assignment pr in portvalues.pr)
             {
-                pr = (Assignment)pr2;
                 if (pr.Pin() != -1 && !pr.Vystuny())
                     Zmen(pr.Nazov() + '(' + pr.Pin() + ')', pr.Hodnota());
             }
-            foreach (Assignment pr2 in portvalues.pr)
+            foreach (Assignment pr in portvalues.pr)
             {
-                pr = (Assignment)pr2;
                 if (pr.Pin() == -1 && !pr.Vystuny())
                     Zmen(pr.Nazov(), pr.Hodnota());
             }

@@ -98,7 +98,7 @@ namespace VHDL2XML
                     CommonTokenStream commonToken = new CommonTokenStream(vhdlLexer);
                     vamsCSharp3Parser vhdlParser = new vamsCSharp3Parser(commonToken);
                     vamsCSharp3Parser.design_file_return result = vhdlParser.design_file();
-                    dftree = (CommonTree)result.Tree;
+                    dftree = result.Tree;
                     RecurzParse(0, item.FileName, item.LibraryName, "", dftree);
                 }
                 catch (Exception e)
@@ -733,9 +733,8 @@ namespace VHDL2XML
                                 // actual; a positional one pairs the i-th actual (counted by
                                 // pom_r) with the entity's i-th port.
                                 string childName = named ? list[p - 1] : temp[i].Instances[k].EntityInstance.Ports[pom_r].Name;
-                                foreach (InterSig a in inter)
+                                foreach (InterSig b in inter)
                                 {
-                                    InterSig b = (InterSig)a;
                                     if (b.ParentName.Equals(list[p]))
                                     {
                                         InterChild c = new InterChild();
@@ -776,9 +775,8 @@ namespace VHDL2XML
                         // example "top(rtl).u1".
                         Components(temp[i].Instances[k], fullname + "." + temp[i].Instances[k].InstanceName);
                     }
-                    foreach (var a in inter)
+                    foreach (var b in inter)
                     {
-                        InterSig b = (InterSig)a;
                         // INTERNAL nets are exported with an empty name.
                         XElement signal = new XElement("Signal",
                            new XElement("Name"),
@@ -792,9 +790,8 @@ namespace VHDL2XML
                                     new XElement("ModulePath", b.ParentPath)
                                     );
                         portmap.Add(patemp);
-                        foreach (var a1 in b.Childs)
+                        foreach (var c in b.Childs)
                         {
-                            InterChild c = (InterChild)a1;
                             patemp = new XElement("Map",
                                     new XElement("PortName", c.ChildName),
                                     new XElement("ModulePath", c.ChildPath)
@@ -908,8 +905,7 @@ namespace VHDL2XML
                 for (int k = 0; k < comp.ArchitectureInstance.Instances.Count; k++)
                 {
                     int bod = 0, set = 0;
-                    string buffer = "";
-                    buffer = GrammarTreeToString.ToMyString3(comp.ArchitectureInstance.Instances[k].VHDLPortMap);
+                    string buffer = GrammarTreeToString.ToMyString3(comp.ArchitectureInstance.Instances[k].VHDLPortMap);
                     buffer = buffer.Substring(0, buffer.Length - 1);
                     string[] list = buffer.Split(' ');
                     bool named = list.Length == 2 * comp.ArchitectureInstance.Instances[k].EntityInstance.Ports.Count;
@@ -928,9 +924,8 @@ namespace VHDL2XML
                         if (bod == 0)
                         {
                             string childName = named ? list[p - 1] : comp.ArchitectureInstance.Instances[k].EntityInstance.Ports[pom_r].Name;
-                            foreach (InterSig a in inter)
+                            foreach (InterSig b in inter)
                             {
-                                InterSig b = (InterSig)a;
                                 if (b.ParentName.Equals(list[p]))
                                 {
                                     InterChild c = new InterChild();
@@ -968,9 +963,8 @@ namespace VHDL2XML
                     }
                     Components(comp.ArchitectureInstance.Instances[k], path + "." + comp.ArchitectureInstance.Instances[k].InstanceName);
                 }
-                foreach (var a in inter)
+                foreach (var b in inter)
                 {
-                    InterSig b = (InterSig)a;
                     XElement signal = new XElement("Signal",
                        new XElement("Name"),
                        new XElement("DataType", "INTERNAL"),
@@ -984,9 +978,8 @@ namespace VHDL2XML
                                 new XElement("ModulePath", b.ParentPath)
                                 );
                     portmap.Add(portmaptemp);
-                    foreach (var a1 in b.Childs)
+                    foreach (var c in b.Childs)
                     {
-                        InterChild c = (InterChild)a1;
                         portmaptemp = new XElement("Map",
                                 new XElement("PortName", c.ChildName),
                                 new XElement("ModulePath", c.ChildPath)
@@ -1275,7 +1268,7 @@ namespace VHDL2XML
             if (expr.Replace(" ", "") == "" || type.Replace(" ", "") == "") return "";
             vamsCSharp3Parser parser = new vamsCSharp3Parser(new CommonTokenStream(new vamsCSharp3Lexer(new ANTLRStringStream(expr.ToLower()))));
             vamsCSharp3Parser.expression_return TreeObj = parser.expression();
-            return RecurzCalc((ITree)TreeObj.Tree, type);
+            return RecurzCalc(TreeObj.Tree, type);
         }
         private static string RecurzCalc(ITree tree, string type) 
         {
@@ -1374,9 +1367,9 @@ namespace VHDL2XML
             if (s.Trim() == "") return null;
             vamsCSharp3Parser parser = new vamsCSharp3Parser(new CommonTokenStream(new vamsCSharp3Lexer(new ANTLRStringStream(s.ToLower()))));
             vamsCSharp3Parser.waveform_return TreeObj = parser.waveform();
-            for (int i = 0; i < ((ITree)TreeObj.Tree).ChildCount; i++)
-              if (((ITree)TreeObj.Tree).GetChild(i).Text!=",")
-               res.Add(GrammarTreeToString.ToMyString2(((ITree)TreeObj.Tree).GetChild(i)));
+            for (int i = 0; i < TreeObj.Tree.ChildCount; i++)
+              if (TreeObj.Tree.GetChild(i).Text!=",")
+               res.Add(GrammarTreeToString.ToMyString2(TreeObj.Tree.GetChild(i)));
             return res;
         }
     }

@@ -99,7 +99,7 @@ namespace VerilogToXML
                 StringWriter errors = new StringWriter();
                 lex.TraceDestination = errors;
                 parser.TraceDestination = errors;
-                CommonTree tree = (CommonTree)parser.source_text().Tree;
+                CommonTree tree = parser.source_text().Tree;
                 // The lexer and the parser recover from most errors without leaving a type-0
                 // node, so any error message they wrote aborts the parse.
                 if (errors.ToString().Length > 0)
