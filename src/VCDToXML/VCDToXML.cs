@@ -584,14 +584,14 @@ namespace VCDToXML
                 {
                     // FindInstance throws when the top scope name does not match any module in the
                     // project.
-                    XElement z = FindInstance(xnew, v.ScopeHierarchy);
+                    XElement instance = FindInstance(xnew, v.ScopeHierarchy);
                     
                     // The first variable for a node creates the VerilogVariables container; later
                     // ones are added to it.
-                    if (z.Element("VerilogVariables") == null) // Check first defined VerilogVariable node
+                    if (instance.Element("VerilogVariables") == null) // Check first defined VerilogVariable node
                     {
                         
-                        z.Add(new XElement("VerilogVariables",  
+                        instance.Add(new XElement("VerilogVariables",  
                                             new XElement("VerilogVariable",
                                                 new XAttribute("Name", v.FullName),
                                                 new XAttribute("Type", v.Type),
@@ -603,8 +603,8 @@ namespace VCDToXML
                     else                         // If is defined, check by instance name
                     {
                         // Check old variable
-                        if (z.Element("VerilogVariables").Elements("VerilogVariable")!=null)
-                                                       foreach (XElement n in z.Element("VerilogVariables").Elements("VerilogVariable"))
+                        if (instance.Element("VerilogVariables").Elements("VerilogVariable")!=null)
+                                                       foreach (XElement n in instance.Element("VerilogVariables").Elements("VerilogVariable"))
                                 {
                                     // Removing a node while enumerating Elements() can stop the
                                     // loop early, so later duplicates with the same name may stay
@@ -613,7 +613,7 @@ namespace VCDToXML
                                 }
                         
                         // Update by new data
-                        z.Element("VerilogVariables").Add(new XElement("VerilogVariable",
+                        instance.Element("VerilogVariables").Add(new XElement("VerilogVariable",
                                                 new XAttribute("Name", v.FullName),
                                                 new XAttribute("Type", v.Type),
                                                 new XAttribute("Scope", v.Scope),
@@ -635,10 +635,10 @@ namespace VCDToXML
         /// </summary>
         private XElement FindInstance(XDocument xdoc, List<string> scopename)
         {
-            IEnumerable<XElement> xim;
-            XElement z = null;
-            XElement zz = null;
-            bool flag = true;
+            IEnumerable<XElement> instances;
+            XElement module = null;
+            XElement instance = null;
+            bool notFound = true;
 
             // Search the higher module in hierarchy
             var collection = xdoc.Element("VerilogProject").Element("Modules").Elements("Module");
@@ -648,54 +648,54 @@ namespace VCDToXML
                 // scopename must have at least one entry, or indexing [0] throws.
                 if (z2.Attribute("ModuleName").Value == scopename[0])
                 {
-                    z = z2;
+                    module = z2;
                     break;
                 }
             }
-            if (z == null) throw new Exception("Corrupted VCD file or not VCD file of current verilog project!");
+            if (module == null) throw new Exception("Corrupted VCD file or not VCD file of current verilog project!");
 
             int i;
             for (i = 1; i < scopename.Count; i++)
             {
                  // A module on the path that has no VerilogInstances element makes this line
                  // throw.
-                 xim = z.Element("VerilogInstances").Elements("ModuleInstance");
+                 instances = module.Element("VerilogInstances").Elements("ModuleInstance");
                 //because is conditions of "if" true or false, is better to save result to boolean value (less chance error),
-                flag = true;  
-                foreach (XElement n in xim)
+                notFound = true;  
+                foreach (XElement n in instances)
                     if (n.Element("InstanceName").Value == scopename[i]) 
                     {
-                        zz = n;
-                        flag = false;
+                        instance = n;
+                        notFound = false;
                         break;
                     }
 
             // If no instance has matched so far, the current module is returned.
-            if(zz == null) return z;
+            if(instance == null) return module;
 
             // If this level has no matching instance, the instance matched at an earlier level is
             // returned.
-            if (flag) return zz;
+            if (notFound) return instance;
                 
-                z = null;
+                module = null;
                 foreach (var z2 in collection)
                 {
-                    if (z2.Attribute("ModuleName").Value == zz.Element("ModuleName").Value)
+                    if (z2.Attribute("ModuleName").Value == instance.Element("ModuleName").Value)
                     {
-                        z = z2;
+                        module = z2;
                         break;
                     }
                     
                 }
                 // If the instance's module definition cannot be found, the instance node itself is
                 // returned.
-                if (z == null) return zz;
+                if (module == null) return instance;
             }
 
             // After a full path the last matched instance is returned rather than its module
             // definition.
-            if (zz != null) return zz;
-            else return z;
+            if (instance != null) return instance;
+            else return module;
         }
         
        
