@@ -142,15 +142,15 @@ namespace GraphicalObjects
                     {
                         foreach (Signals signal in port.GetSignalList(true, module.GetPath()))
                         {
-                            bool add = false;
+                            bool alreadyProcessed = false;
                             // A signal appears on several ports; testSignalIndex makes sure its
                             // pairs are generated only once.
                             foreach (int index in testSignalIndex)
                             {
                                 if (index == localSignalList.IndexOf(signal))
-                                    add = true;
+                                    alreadyProcessed = true;
                             }
-                            if (!add)
+                            if (!alreadyProcessed)
                             {
                                 for (int i = 0; i < signal.GetPortCount(); i++)
                                 {
@@ -830,22 +830,22 @@ namespace GraphicalObjects
                             tobet++;
                         else
                         {
-                            string kzeList1 = ParseList(signalTest[j], 0);
-                            string kzeList2 = ParseList(signalTest[j], 2);
+                            string sourceModule = ParseList(signalTest[j], 0);
+                            string targetModule = ParseList(signalTest[j], 2);
 
                             // zvýšenie priority modulov, ktoré sa podieľajú na prekrížení
                             for (int index = 0; index < userAllowed.Count; index++)
                             {
-                                if (kzeList1.Equals(userAllowed[index]))
+                                if (sourceModule.Equals(userAllowed[index]))
                                     priorityList[index] = priorityList[index] + 1;
-                                if (kzeList2.Equals(userAllowed[index]))
+                                if (targetModule.Equals(userAllowed[index]))
                                     priorityList[index] = priorityList[index] + 1;
                             }
                         }
                     }
 
                     int comparison = 0;
-                    int foundBesTModuleIndex = 0;
+                    int bestModuleIndex = 0;
 
                     // nájdi modul s najvyššou prioritou
                     for (int j = 0; j < priorityList.Count; j++)
@@ -853,7 +853,7 @@ namespace GraphicalObjects
                         if (priorityList[j] > comparison)
                         {
                             comparison = priorityList[j];
-                            foundBesTModuleIndex = j;
+                            bestModuleIndex = j;
                         }
                     }
 
@@ -863,7 +863,7 @@ namespace GraphicalObjects
                     {
                         for (int k = 0; k < matrix[j].Count; k++)
                         {
-                            if (matrix[j][k].Equals(userAllowed[foundBesTModuleIndex]))
+                            if (matrix[j][k].Equals(userAllowed[bestModuleIndex]))
                             {
                                 rowIndex = j;
                                 columnIndex = k;
@@ -884,7 +884,7 @@ namespace GraphicalObjects
                             swapIndex -= matrix[0].Count;
 
                         matrix[rowIndex][columnIndex] = matrix[rowIndex][swapIndex];
-                        matrix[rowIndex][swapIndex] = userAllowed[foundBesTModuleIndex];
+                        matrix[rowIndex][swapIndex] = userAllowed[bestModuleIndex];
 
                         test = EvaluateCrossings(signalTest, testlist);
 
@@ -912,13 +912,13 @@ namespace GraphicalObjects
                         testChar = lastTest;
                         tobet = bestCount;
                         matrix[rowIndex][columnIndex] = matrix[rowIndex][bestIndex];
-                        matrix[rowIndex][bestIndex] = userAllowed[foundBesTModuleIndex];
+                        matrix[rowIndex][bestIndex] = userAllowed[bestModuleIndex];
                     }
 
                     // One name leaves per pass, so the loop runs once per name, and priorities
                     // restart from zero.
-                    userAllowed.RemoveAt(foundBesTModuleIndex);
-                    priorityList.RemoveAt(foundBesTModuleIndex);
+                    userAllowed.RemoveAt(bestModuleIndex);
+                    priorityList.RemoveAt(bestModuleIndex);
 
                     for (int j = 0; j < priorityList.Count; j++) priorityList[j] = 0;
                 }
@@ -1013,8 +1013,8 @@ namespace GraphicalObjects
         /// <param name="parentmodule">reference na nadradený modul</param>
         public void SetPortsPosition(ref List<Modules> list, ref Modules parentmodule)
         {
-            int statReference1 = 0;
-            int statReference2 = 0;
+            int leftPortIndex = 0;
+            int rightPortIndex = 0;
 
             foreach (Modules module in list)
             {
@@ -1027,27 +1027,27 @@ namespace GraphicalObjects
                         // Left and Right ports stack separately per module, in list order.
                         // Example: Y1 50 puts the third left port at 50 + 25 + 100 = 175. Ports
                         // with other rotations get no position.
-                        currentPort.SetPosY1(module.GetPosY1() + 25 + statReference1 * 50);
-                        statReference1++;
+                        currentPort.SetPosY1(module.GetPosY1() + 25 + leftPortIndex * 50);
+                        leftPortIndex++;
                     }
 
                     if (currentPort.GetRotate() == Direction.Right)
                     {
                         currentPort.SetPosX1(module.GetPosX1() + 200);
-                        currentPort.SetPosY1(module.GetPosY1() + 25 + statReference2 * 50);
-                        statReference2++;
+                        currentPort.SetPosY1(module.GetPosY1() + 25 + rightPortIndex * 50);
+                        rightPortIndex++;
                     } 
                 }
 
-                statReference1 = 0;
-                statReference2 = 0;
+                leftPortIndex = 0;
+                rightPortIndex = 0;
             }
 
             // ak je daný nadradený modul
             if (parentmodule != null && matrix != null)
             {
-                statReference1 = 0;
-                statReference2 = 0;
+                leftPortIndex = 0;
+                rightPortIndex = 0;
 
                 foreach (Ports port1 in parentmodule.GetPortList())
                 {
@@ -1070,10 +1070,10 @@ namespace GraphicalObjects
                                 // 250, so Y2 is 300, 350, 400 and 450. With 3 ports, 3 / 2 = 1, so
                                 // only 50 is subtracted.
                                 verticalPosition = verticalPosition - medzera - (parentmodule.GetPortCountPerDirection(Direction.Left))/2 * 50;
-                                port.SetPosY2(50 + verticalPosition + statReference1 * 50);
+                                port.SetPosY2(50 + verticalPosition + leftPortIndex * 50);
                             }
 
-                        statReference1++;
+                        leftPortIndex++;
                     }
 
                     if (port.GetRotate() == Direction.Right)    // v prípade že patrí portu punctuácia doprava
@@ -1087,9 +1087,9 @@ namespace GraphicalObjects
                                 verticalPosition = matrix[0].Count;
                                 verticalPosition = verticalPoint[verticalPosition] / 2;
                                 verticalPosition = verticalPosition - medzera - (parentmodule.GetPortCountPerDirection(Direction.Right))/2 * 50;
-                                port.SetPosY2(50 + verticalPosition + statReference2 * 50);
+                                port.SetPosY2(50 + verticalPosition + rightPortIndex * 50);
                             }
-                        statReference2++;
+                        rightPortIndex++;
                     }
                 }
             }
@@ -1108,7 +1108,7 @@ namespace GraphicalObjects
             {
                 // pre každé spojenie zoznam možných ciest v matici
                 List<List<List<string>>> choiceOfListClear3d = new List<List<List<string>>>();
-                int MatrixA = 0;                // index aktuálneho spojenia
+                int connectionIndex = 0;        // index aktuálneho spojenia
                 int longestColumn = 0;          // najdlhší riadok matice
 
                 // The parent is appended again so it can be found via nadradenyindex. It is
@@ -1155,7 +1155,7 @@ namespace GraphicalObjects
                         }
                     }
 
-                    List<List<string>> routes = choiceOfListClear3d[MatrixA];
+                    List<List<string>> routes = choiceOfListClear3d[connectionIndex];
 
                     // štyri varianty posunutých začiatočných a koncových bodov
                     beginX++;
@@ -1348,7 +1348,7 @@ namespace GraphicalObjects
                         }
                     }
 
-                    MatrixA++;
+                    connectionIndex++;
                 }
 
                 // spojenia toho istého signálu: zvýhodnenie ciest so spoločnými úsekmi
@@ -1490,24 +1490,24 @@ namespace GraphicalObjects
                 }
 
                 // posun začiatku cesty pre označené spojenia
-                foreach (List<string> kyselina in universalList)
+                foreach (List<string> connection in universalList)
                 {
                     // For connections flagged "true", the leading run of points sharing the first
                     // point's x moves one channel left. That is the channel left of the begin
                     // module instead of right of it. The loop stops at the first point with
                     // another x, and never moves a point already at x 0.
-                    if (kyselina[5] == "true")
+                    if (connection[5] == "true")
                     {
-                        int itemIndex = universalList.IndexOf(kyselina);
+                        int itemIndex = universalList.IndexOf(connection);
                         List<string> route = choiceOfListClear3d[itemIndex][0];
-                        int rteso = int.Parse(route[0].Substring(0, route[0].IndexOf(',')));
+                        int startX = int.Parse(route[0].Substring(0, route[0].IndexOf(',')));
                         for (int l = 0; l < route.Count; l++)
                         {
                             int comma = route[l].IndexOf(',');
-                            int mstyoca = int.Parse(route[l].Substring(0, comma));
-                            if (mstyoca == rteso && mstyoca != 0)
+                            int pointX = int.Parse(route[l].Substring(0, comma));
+                            if (pointX == startX && pointX != 0)
                             {
-                                route[l] = (mstyoca - 1) + route[l].Substring(comma);
+                                route[l] = (pointX - 1) + route[l].Substring(comma);
                             }
                             else
                             {
@@ -1794,32 +1794,32 @@ namespace GraphicalObjects
                 {
                     // Points are re-sorted along the segment's axis, keeping the direction given
                     // by its first two points. Example: vertical [s,"550,500","550,275","550,800"]
-                    // becomes 800, 500, 275. min holds the fixed coordinate, not a minimum.
+                    // becomes 800, 500, 275. fixedCoordinate is the x or y all points share.
                     // Repeated values are kept.
                     bool spravnost = false;
-                    int min = 0;
+                    int fixedCoordinate = 0;
                     int x1, y1, x2, y2;
                     SplitPoint(segments[u][1], out x1, out y1);
                     SplitPoint(segments[u][2], out x2, out y2);
-                    bool output = x1 == x2;
-                    if (output && y1 > y2)
+                    bool vertical = x1 == x2;
+                    if (vertical && y1 > y2)
                         spravnost = false;
-                    else if (output && y1 < y2)
+                    else if (vertical && y1 < y2)
                         spravnost = true;
-                    else if (!output && x1 > x2)
+                    else if (!vertical && x1 > x2)
                         spravnost = false;
-                    else if (!output && x1 < x2)
+                    else if (!vertical && x1 < x2)
                         spravnost = true;
 
-                    if (output)
-                        min = x1;
-                    else min = y1;
+                    if (vertical)
+                        fixedCoordinate = x1;
+                    else fixedCoordinate = y1;
 
                     List<int> indexList = new List<int>();
                     for (int v = 1; v < segments[u].Count; v++)
                     {
                         SplitPoint(segments[u][v], out x1, out y1);
-                        if (output)
+                        if (vertical)
                             indexList.Add(y1);
                         else indexList.Add(x1);
                     }
@@ -1828,35 +1828,35 @@ namespace GraphicalObjects
                         segments[u].RemoveAt(1);
                     if (spravnost)
                     {
-                        if (output)
+                        if (vertical)
                         {
                             for (int v = 0; v < indexList.Count; v++)
                             {
-                                segments[u].Add(min + "," + indexList[v]);
+                                segments[u].Add(fixedCoordinate + "," + indexList[v]);
                             }
                         }
                         else
                         {
                             for (int v = 0; v < indexList.Count; v++)
                             {
-                                segments[u].Add(indexList[v] + "," + min);
+                                segments[u].Add(indexList[v] + "," + fixedCoordinate);
                             }
                         }
                     }
                     else
                     {
-                        if (output)
+                        if (vertical)
                         {
                             for (int v = indexList.Count - 1; v >= 0; v--)
                             {
-                                segments[u].Add(min + "," + indexList[v]);
+                                segments[u].Add(fixedCoordinate + "," + indexList[v]);
                             }
                         }
                         else
                         {
                             for (int v = indexList.Count - 1; v >= 0; v--)
                             {
-                                segments[u].Add(indexList[v] + "," + min);
+                                segments[u].Add(indexList[v] + "," + fixedCoordinate);
                             }
                         }
                     }
