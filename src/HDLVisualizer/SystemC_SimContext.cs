@@ -171,80 +171,80 @@ namespace HDLVisualizer
                 return 3; //3 is the code for this error
             
             //open/create the make files for writing
-            TextWriter textw = new StreamWriter(WorkingDir + "/" + Makefile_str);
-            TextWriter textw2 = new StreamWriter(WorkingDir + "/" + Makefile_defs_str);
-            TextWriter textw3 = new StreamWriter(WorkingDir + "/" + Script_str);
+            TextWriter MakefileWriter = new StreamWriter(WorkingDir + "/" + Makefile_str);
+            TextWriter MakefileDefsWriter = new StreamWriter(WorkingDir + "/" + Makefile_defs_str);
+            TextWriter ScriptWriter = new StreamWriter(WorkingDir + "/" + Script_str);
             // Unix line endings are required because make and bash run under Cygwin; CRLF would
             // break recipe lines and the script.
-            textw.NewLine = "\n"; 
-            textw2.NewLine = "\n";
-            textw3.NewLine = "\n";
+            MakefileWriter.NewLine = "\n"; 
+            MakefileDefsWriter.NewLine = "\n";
+            ScriptWriter.NewLine = "\n";
 
             //This is the first make file the has the list of cpp files
             //that need to be compile.  It then includes the Makefile.defs
             //for the defines.
-            textw.WriteLine("CC = g++");
-            textw.WriteLine("OPT = -O2");
-            textw.WriteLine("DEBUG = -g");
-            textw.WriteLine("OTHER = -Wall");
-            textw.WriteLine("CFLAGS = -DSC_INCLUDE_FX -DSC_USE_PTHREADS " +
+            MakefileWriter.WriteLine("CC = g++");
+            MakefileWriter.WriteLine("OPT = -O2");
+            MakefileWriter.WriteLine("DEBUG = -g");
+            MakefileWriter.WriteLine("OTHER = -Wall");
+            MakefileWriter.WriteLine("CFLAGS = -DSC_INCLUDE_FX -DSC_USE_PTHREADS " +
                             " $(DEBUG) $(OPT) $(OTHER)");
-            textw.WriteLine("MODULE = run");
-            textw.Write("SRCS =");
+            MakefileWriter.WriteLine("MODULE = run");
+            MakefileWriter.Write("SRCS =");
 
             foreach (string path in FileNames)
             {
                 if (iscpp(path))
-                    textw.Write(Path.GetFileName(path) + " ");
+                    MakefileWriter.Write(Path.GetFileName(path) + " ");
             }
-            textw.WriteLine();
-            textw.WriteLine();
+            MakefileWriter.WriteLine();
+            MakefileWriter.WriteLine();
 
-            textw.WriteLine("OBJS = $(SRCS:.cpp=.o)");
+            MakefileWriter.WriteLine("OBJS = $(SRCS:.cpp=.o)");
 
             // Makefile.defs uses CC, CFLAGS, MODULE and OBJS defined above, so this include must
             // come after them.
-            textw.WriteLine("include Makefile.defs");
-            textw.Close();//close after writing and save it.
+            MakefileWriter.WriteLine("include Makefile.defs");
+            MakefileWriter.Close();//close after writing and save it.
 
             //Second Makefile start here
             //This makefile should have the compiler directives and make directives
             //SHOULD be posible to get this file and just use it in anycurrent sim
-            textw2.Write("SYSTEMC = ");
+            MakefileDefsWriter.Write("SYSTEMC = ");
             
             //This system c folder needs to change CYGWIN not windows paths
-            textw2.WriteLine(SystemC_lib_dir);
-            textw2.WriteLine("INCDIR = -I. -I.. -I$(SYSTEMC)/include");
+            MakefileDefsWriter.WriteLine(SystemC_lib_dir);
+            MakefileDefsWriter.WriteLine("INCDIR = -I. -I.. -I$(SYSTEMC)/include");
 
-            textw2.WriteLine("LIBDIR = -L. -L.. -L$(SYSTEMC)");
+            MakefileDefsWriter.WriteLine("LIBDIR = -L. -L.. -L$(SYSTEMC)");
 
-            textw2.WriteLine("LIBS   =  -lsystemc -lm $(EXTRA_LIBS)");
-            textw2.WriteLine("EXE    = $(MODULE).exe");
+            MakefileDefsWriter.WriteLine("LIBS   =  -lsystemc -lm $(EXTRA_LIBS)");
+            MakefileDefsWriter.WriteLine("EXE    = $(MODULE).exe");
 
-            textw2.WriteLine(".SUFFIXES: .cc .cpp .o .x");
+            MakefileDefsWriter.WriteLine(".SUFFIXES: .cc .cpp .o .x");
 
             // The embedded "\n\t" starts each recipe line with the tab make requires.
-            textw2.WriteLine("$(EXE): $(OBJS)" +
+            MakefileDefsWriter.WriteLine("$(EXE): $(OBJS)" +
                                  "\n\t$(CC) $(CFLAGS) $(INCDIR) $(LIBDIR) -o $@ $(OBJS) $(LIBS) 2>&1 | c++filt");
 
-            textw2.WriteLine(".cpp.o:\n\t$(CC) $(CFLAGS) $(INCDIR) -c $<");
-            textw2.WriteLine(".cc.o:\n\t$(CC) $(CFLAGS) $(INCDIR) -c $<");
+            MakefileDefsWriter.WriteLine(".cpp.o:\n\t$(CC) $(CFLAGS) $(INCDIR) -c $<");
+            MakefileDefsWriter.WriteLine(".cc.o:\n\t$(CC) $(CFLAGS) $(INCDIR) -c $<");
 
-            textw2.WriteLine("clean::\n\trm -f $(OBJS) *~ core #$(EXE) core");
-            textw2.WriteLine("ultraclean: clean\n\trm -f Makefile.deps");
-            textw2.Close();//close after writing
+            MakefileDefsWriter.WriteLine("clean::\n\trm -f $(OBJS) *~ core #$(EXE) core");
+            MakefileDefsWriter.WriteLine("ultraclean: clean\n\trm -f Makefile.deps");
+            MakefileDefsWriter.Close();//close after writing
 
             //Script file, nothing more than a bash script to do all the
             //actual making and running
-            textw3.WriteLine("#! /bin/bash" +
+            ScriptWriter.WriteLine("#! /bin/bash" +
                              "\ncd " +
                              cygwinWorkingDir +
                              "\nmake" +
                              "\nmake clean" +
                              "\n./run.exe" +
                              "\n");
-            textw3.WriteLine();
-            textw3.Close();//bash script done
+            ScriptWriter.WriteLine();
+            ScriptWriter.Close();//bash script done
             return 0;//0 = complete success
         
         }
