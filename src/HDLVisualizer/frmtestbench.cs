@@ -13,7 +13,7 @@ namespace HDLVisualizer
         /// Path of the design source file. Its extension picks the VHDL or Verilog branch in every
         /// handler, so it must keep the original extension.
         /// </summary>
-        private string code;
+        private string sourcePath;
         private Project project;
 
         VHDLToXML vhdlToxml = null;
@@ -51,26 +51,26 @@ namespace HDLVisualizer
         /// shared by every box wired to TimeChanged.
         /// </summary>
         bool nonNumberEntered = false; string old_value = "";
-        public frmtestbench(string cd, ref Project pr)
+        public frmtestbench(string sourcePath, ref Project pr)
         {
             project = pr;
             InitializeComponent();
-            code = cd;
+            this.sourcePath = sourcePath;
             if (project.getType() == "verilog")
             {
                 // Verilog event lines are short, so the list shows them in several columns.
                 this.list.MultiColumn = true;
                 this.list.ColumnWidth = 150;
             }
-            switch (Path.GetExtension(code))
+            switch (Path.GetExtension(sourcePath))
             {
                 case ".vhd":
                 case ".vhdl":
                     detectedcode.Text = "Detected code: VHDL";
-                    TextReader reader = new StreamReader(code);
+                    TextReader reader = new StreamReader(sourcePath);
 
                     vhdlToxml = new VHDLToXML();
-                    vhdlToxml.AddDesignItem(code, main.WorkingLibrary, reader.ReadToEnd());
+                    vhdlToxml.AddDesignItem(sourcePath, main.WorkingLibrary, reader.ReadToEnd());
                     reader.Close();
                     vhdlToxml.Parse();
                     if (vhdlToxml.Architectures.Count == 0)
@@ -91,7 +91,7 @@ namespace HDLVisualizer
                 case ".v":
                     detectedcode.Text = "Detected code: Verilog";
                     verilog2xml = new Verilog2XML();
-                    verilog2xml.AddVerilogFile(code);
+                    verilog2xml.AddVerilogFile(sourcePath);
                     verilog2xml.Parse();
                     if (verilog2xml.getModules().Count == 0)
                     {
@@ -160,7 +160,7 @@ namespace HDLVisualizer
             }
             int test;
             #region VHDL
-            if (Path.GetExtension(code) == ".vhdl" || Path.GetExtension(code) == ".vhd")
+            if (Path.GetExtension(sourcePath) == ".vhdl" || Path.GetExtension(sourcePath) == ".vhd")
             {
                 test = 0;
                 // A value must have exactly as many bits as the selected port. MaxLength is set to
@@ -198,7 +198,7 @@ namespace HDLVisualizer
             }
             #endregion
             #region Verilog
-            else if (Path.GetExtension(code) == ".v")
+            else if (Path.GetExtension(sourcePath) == ".v")
             {
                 // Verilog keeps one entry per assignment, so a second event on the same signal is
                 // appended rather than merged.
@@ -350,7 +350,7 @@ namespace HDLVisualizer
                 int temp;
                 string str;
                 int ch;
-                int value1;
+                int gap;
 
                 foreach (EntityPort port in SelectedEntity.Ports)
                 {
@@ -380,12 +380,12 @@ namespace HDLVisualizer
                                 // The gap between changes is drawn from [lastTime/100,
                                 // lastTime/10). For 1000 ns that is 10..99 ns. For lastTime below
                                 // 10 both bounds are 0 and Next returns 0.
-                                value1 = r.Next(lastTime/100, lastTime/10);
+                                gap = r.Next(lastTime/100, lastTime/10);
                                 // A zero gap is raised to 1 so time always advances and the loop
                                 // ends.
-                                if (value1 == 0) value1 = 1;
+                                if (gap == 0) gap = 1;
                                 ev1.times.Add(time);
-                                time += value1;
+                                time += gap;
                             }
                             events.Add(ev1);
                         }
@@ -452,13 +452,13 @@ namespace HDLVisualizer
             if(list.SelectedItem != null)
             {
                 #region VHDL
-                if (Path.GetExtension(code) == ".vhdl" || Path.GetExtension(code) == ".vhd")
+                if (Path.GetExtension(sourcePath) == ".vhdl" || Path.GetExtension(sourcePath) == ".vhd")
                 {
                     string signal;
                     // The signal name is the text before the first space of a line such as "a <=
                     // ...". Removing it drops every event of that signal.
-                    int brojac = list.SelectedItem.ToString().IndexOf(" ");
-                    signal = list.SelectedItem.ToString().Substring(0, brojac);
+                    int spaceIndex = list.SelectedItem.ToString().IndexOf(" ");
+                    signal = list.SelectedItem.ToString().Substring(0, spaceIndex);
                     foreach (Event ev in events)
                         if (ev.signal.Equals(signal))
                         {
@@ -472,7 +472,7 @@ namespace HDLVisualizer
                 }
                 #endregion
                 #region Verilog
-                else if (Path.GetExtension(code) == ".v")
+                else if (Path.GetExtension(sourcePath) == ".v")
                 {
                     // List row i is VerilogEvents[i], because WriteEventsVerilog adds exactly one
                     // row per event in the same order.
@@ -490,7 +490,7 @@ namespace HDLVisualizer
             // All dependent lists are cleared first, so ports from a previously selected unit
             // never remain.
             signal1.Items.Clear();  SignalWidth.Clear(); clocksignal.Items.Clear(); autoclocksignal.Items.Clear();
-            switch (Path.GetExtension(code))
+            switch (Path.GetExtension(sourcePath))
             {
                 case ".vhd":
                 case ".vhdl":
@@ -567,7 +567,7 @@ namespace HDLVisualizer
             else
             {
                 string str = "";
-                switch (Path.GetExtension(code))
+                switch (Path.GetExtension(sourcePath))
                 {
                     case ".vhd":
                     case ".vhdl":
@@ -737,7 +737,7 @@ namespace HDLVisualizer
 
             // The name is built from the directory, source name and entity, e.g. dir\adder.vhdl
             // with entity add gives dir\adder_add_tb.vhdl.
-            string filename = Path.Combine(Path.GetDirectoryName(code), Path.GetFileNameWithoutExtension(code) + "_" + SelectedEntity.Name + "_tb.vhdl");
+            string filename = Path.Combine(Path.GetDirectoryName(sourcePath), Path.GetFileNameWithoutExtension(sourcePath) + "_" + SelectedEntity.Name + "_tb.vhdl");
 
             System.IO.File.WriteAllLines(filename, buffer);
             // Returns the path on success, or the literal "Error", which callers compare against.
@@ -859,7 +859,7 @@ namespace HDLVisualizer
             buffer.Add("endmodule");
 
             // Unlike the VHDL file, the name depends only on the module, e.g. dir\counter_tb.v.
-            string filename = Path.Combine(Path.GetDirectoryName(code), SelectedModule.Name  + "_tb.v");
+            string filename = Path.Combine(Path.GetDirectoryName(sourcePath), SelectedModule.Name  + "_tb.v");
             System.IO.File.WriteAllLines(filename, buffer);
             if (System.IO.File.Exists(filename)) return filename; 
             else return "Error";
