@@ -21,7 +21,7 @@ namespace GraphicalObjects
 
         private bool visualizeNameOfPort = true;
         private bool visualizeNameOfSignal = false;
-        private bool visualiteNameOfModule = true;
+        private bool visualizeNameOfModule = true;
         
         /// <summary>
         /// The ref parameters are only copied into fields. Reassigning them here would not change
@@ -50,7 +50,7 @@ namespace GraphicalObjects
 
         public void SetVisualizeNameOfModule(bool isVisual)
         {
-            this.visualiteNameOfModule = isVisual;
+            this.visualizeNameOfModule = isVisual;
         }
 
         public List<Modules> GetActualList()
@@ -144,7 +144,7 @@ namespace GraphicalObjects
 
                 foreach (Modules mod in this.actualList)
                 {
-                    mod.Visualize(ref this.diagram, ref this.project, this.visualiteNameOfModule);
+                    mod.Visualize(ref this.diagram, ref this.project, this.visualizeNameOfModule);
                     foreach (Ports port in mod.GetPortList())
                     {
                         port.Visualize(ref this.diagram, ref this.project, this.visualizeNameOfPort);
