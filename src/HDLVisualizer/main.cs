@@ -691,7 +691,7 @@ namespace HDLVisualizer
             // The last nine characters are cut from the working directory to reach the base folder
             // that holds lib. For "C:\App\bin\Debug" this leaves "C:\App\". A working directory
             // shorter than nine characters makes Substring throw.
-            string baseDir = Environment.CurrentDirectory.ToString().Substring(0, Environment.CurrentDirectory.ToString().Length - 9);
+            string baseDir = Environment.CurrentDirectory.Substring(0, Environment.CurrentDirectory.Length - 9);
             // The second test looks for ".v", which also occurs in ".vhd" and ".vhdl". That one
             // test admits both VHDL and Verilog files and turns away SystemC ones.
             if (SelectedProject == null)
@@ -998,7 +998,7 @@ namespace HDLVisualizer
         {
             // This uses the same nine-character cut as the syntax check, so GTKWave is looked up
             // under the same base folder.
-            string baseDir = Environment.CurrentDirectory.ToString().Substring(0, Environment.CurrentDirectory.ToString().Length - 9);
+            string baseDir = Environment.CurrentDirectory.Substring(0, Environment.CurrentDirectory.Length - 9);
             string gtkwavePath = baseDir + "lib\\iverilog\\bin\\gtkwave.exe";
             Process process = new Process();
             ProcessStartInfo startInfo = new ProcessStartInfo();

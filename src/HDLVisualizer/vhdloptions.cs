@@ -19,7 +19,7 @@ namespace HDLVisualizer
         {
             // Only applies on click; closing the form without Apply leaves main.WorkingLibrary
             // unchanged.
-            main.WorkingLibrary = library.Text.ToString();
+            main.WorkingLibrary = library.Text;
         }
 
     }

@@ -110,7 +110,7 @@ namespace HDL_XML_Parser
                                     if (xmlreader.NodeType == XmlNodeType.EndElement) // end of element
                                         break;
                                     
-                                    actualXMLElement.Push(actualElementName.ToString());
+                                    actualXMLElement.Push(actualElementName);
                                     actualElementName = xmlreader.Name;
                                     break;
                             case XmlNodeType.Text: //Display the text in each element.  
