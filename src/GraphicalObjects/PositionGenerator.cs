@@ -1018,9 +1018,8 @@ namespace GraphicalObjects
 
             foreach (Modules module in list)
             {
-                foreach (Ports port0 in module.GetPortList())
+                foreach (Ports currentPort in module.GetPortList())
                 {
-                    Ports currentPort = port0;
                     if (currentPort.GetRotate() == Direction.Left)
                     {
                         currentPort.SetPosX1(module.GetPosX1());
@@ -1049,9 +1048,8 @@ namespace GraphicalObjects
                 leftPortIndex = 0;
                 rightPortIndex = 0;
 
-                foreach (Ports port1 in parentmodule.GetPortList())
+                foreach (Ports port in parentmodule.GetPortList())
                 {
-                    Ports port = port1;
                     // premenná vertikalnej pozície
                     int verticalPosition;
 

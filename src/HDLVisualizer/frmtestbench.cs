@@ -751,10 +751,8 @@ namespace HDLVisualizer
             buffer.Add("// TestBench created by HDLVisualizer --");  buffer.Add("");
             buffer.Add("module " + SelectedModule.Name + "_tb;"); buffer.Add("");
 
-            Port port;
-            foreach (Port p in SelectedModule.PortList)
+            foreach (Port port in SelectedModule.PortList)
             {
-                port = p;
                 if (port.GetPortType() == PortType.input)
                 {
                     if(port.GetRange() == 1)
@@ -772,9 +770,8 @@ namespace HDLVisualizer
             }
             buffer.Add("");
             string str = "";
-            foreach (Port p in SelectedModule.PortList)
+            foreach (Port port in SelectedModule.PortList)
             {
-                port = p;
                 if (str == "")
                     str += port.GetName();
                 else str = str + ", " + port.GetName();
@@ -785,9 +782,8 @@ namespace HDLVisualizer
 
             buffer.Add(""); buffer.Add("initial begin"); buffer.Add("$dumpfile(\"" + SelectedModule.Name + "_tb.vcd\");");
             buffer.Add("$dumpvars(0, " + SelectedModule.Name + "_tb);");
-            foreach (Port p in SelectedModule.PortList)
+            foreach (Port port in SelectedModule.PortList)
             {
-                port = p;
                 if (port.GetPortType() == PortType.input)
                 {
                     // Every input starts at 0 at time 0, before the relative delays begin.
@@ -798,10 +794,8 @@ namespace HDLVisualizer
             SortEvents();
             str = "";
 
-            VerilogEvent ev;
-            foreach (VerilogEvent ve in VerilogEvents)
+            foreach (VerilogEvent ev in VerilogEvents)
             {
-                ev = ve;
                 // Events are written in list order, and each # delay counts from the previous
                 // statement.
                 str = "#" + ev.time + " " + ev.signal + " = " + (ev.value.Length > 1 ? ev.value.Length + "'b" + ev.value : ev.value) + ";";
@@ -846,9 +840,8 @@ namespace HDLVisualizer
                 // Because the delays are relative, their sum is the time of the last event. The
                 // extra 1 lets that last assignment take effect before $finish.
                 int t = 1;
-                foreach (VerilogEvent ev1 in VerilogEvents)
+                foreach (VerilogEvent ev in VerilogEvents)
                 {
-                    ev = ev1;
                     t += Convert.ToInt32(ev.time);
                 }
                 buffer.Add("#" + t + " $finish;");
