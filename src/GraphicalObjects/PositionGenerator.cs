@@ -621,18 +621,12 @@ namespace GraphicalObjects
 
                 for (int i = 0; i < signalTest.Count; i++)
                 {
-                    bool firstModule = false;
                     if (signalTest[i][0] == "A$module")
-                        firstModule = true;
-                    if (firstModule)
                     {
                         signalTest[i].RemoveAt(0);
                         signalTest[i].Insert(0, parentmodule.GetName());
                     }
-                    firstModule = false;
                     if (signalTest[i][2] == "B$module")
-                        firstModule = true;
-                    if (firstModule)
                     {
                         signalTest[i].RemoveAt(2);
                         signalTest[i].Insert(2, parentmodule.GetName());

@@ -184,30 +184,24 @@ namespace HDLVisualizer
         /// </summary>
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
         {
-            List<Modules> lst = new List<Modules>();
-            Modules prnt = null;
-            lst = Initializator.GetActualList();
-            prnt = Initializator.GetParentModule();
+            List<Modules> lst = Initializator.GetActualList();
+            Modules prnt = Initializator.GetParentModule();
             Initializator.SetVisualizeNameOfPort(checkBox1.Checked);
             Initializator.VisualizeAllGraphicalObjects(ref display, ref Generator, lst, prnt);
         }
 
         private void checkBox2_CheckedChanged(object sender, EventArgs e)
         {
-            List<Modules> lst = new List<Modules>();
-            Modules prnt = null;
-            lst = Initializator.GetActualList();
-            prnt = Initializator.GetParentModule();
+            List<Modules> lst = Initializator.GetActualList();
+            Modules prnt = Initializator.GetParentModule();
             Initializator.SetVisualizeNameOfSignal(checkBox2.Checked);
             Initializator.VisualizeAllGraphicalObjects(ref display, ref Generator, lst, prnt);
         }
 
         private void checkBox3_CheckedChanged(object sender, EventArgs e)
         {
-            List<Modules> lst = new List<Modules>();
-            Modules prnt = null;
-            lst = Initializator.GetActualList();
-            prnt = Initializator.GetParentModule();
+            List<Modules> lst = Initializator.GetActualList();
+            Modules prnt = Initializator.GetParentModule();
             Initializator.SetVisualizeNameOfModule(checkBox3.Checked);
             Initializator.VisualizeAllGraphicalObjects(ref display, ref Generator, lst, prnt);
         }

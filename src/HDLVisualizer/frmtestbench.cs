@@ -920,8 +920,6 @@ namespace HDLVisualizer
 
             TextBox tb = (TextBox)sender;
 
-            string stringVal = tb.Text;
-
             int i;
             // Empty text or text that parses as an integer is accepted. Anything else restores the
             // last accepted text.

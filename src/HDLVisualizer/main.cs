@@ -247,9 +247,8 @@ namespace HDLVisualizer
                     {
                         SelectedProject.GetSystemCContext().SetSystemC_Library(SystemCLibraryDir);
                         SelectedProject.GetSystemCContext().SetFileNames(open.FileNames);
-                        string workingDir = new string(open.FileNames[0].ToCharArray());
                         // FileNames holds full paths: "/d/top.cpp" leaves "/d".
-                        workingDir = Path.GetDirectoryName(open.FileNames[0]);
+                        string workingDir = Path.GetDirectoryName(open.FileNames[0]);
                         SelectedProject.GetSystemCContext().SetWorkingDir(workingDir);
                     }
                     else
