@@ -343,10 +343,10 @@ namespace GraphicalObjects
                 // The child must be drawn first so that its circle exists before the second end of
                 // the line is connected to it.
                 node.Visualize(ref diagram, ref project);
-                // Control points -1 and -2 are used as the polyline's two ends: the first is tied
-                // to this node's circle and the second to the next node's circle.
-                polyline.Connect((ControlPointId)(-1), circleShape, (ControlPointId)0);
-                polyline.Connect((ControlPointId)(-2), node.GetcircleBase(), (ControlPointId)0);
+                // The polyline's first vertex is tied to this node's circle and its last vertex
+                // to the next node's circle.
+                polyline.Connect(ControlPointIds.FirstVertex, circleShape, CircleBase.ControlPointIds.N);
+                polyline.Connect(ControlPointIds.LastVertex, node.GetcircleBase(), CircleBase.ControlPointIds.N);
             }
 
         }
