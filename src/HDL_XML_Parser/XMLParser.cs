@@ -22,7 +22,7 @@ namespace HDL_XML_Parser
             out List<Signals> SignalList,
             out string HardwareDescriptionLanguageName)
         {
-            // according nodes from xxml required are created, parser finite state machine
+            // according nodes from the XML required are created, parser finite state machine
             // uses stack for storing actual XML element
             // some objects use different List, which stores a copy of port with a same top module path
 
