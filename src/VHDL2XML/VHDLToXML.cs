@@ -404,18 +404,25 @@ namespace VHDL2XML
 
 
 
+        /// <summary>
+        /// Width of a ranged type is the span of its literal bounds plus one, for example
+        /// "7 downto 0" gives 1 + |7 - 0| = 8 and "0 to 3" gives 4; a type without a range, or
+        /// with a bound that is not a number such as "n - 1", counts as 1.
+        /// </summary>
+        private static int TypeWidth(ITree type)
+        {
+            int lo, hi;
+            if (type.GetChild(0).ChildCount == 4 && Int32.TryParse(GrammarTreeToString.ToMyString2(type.GetChild(0).GetChild(2).GetChild(0)), out lo) && Int32.TryParse(GrammarTreeToString.ToMyString2(type.GetChild(0).GetChild(2).GetChild(2)), out hi)) return 1 + Math.Abs(lo - hi);
+            return 1;
+        }
+
         private List<Signal> ParseSignalDeclaration(ITree tree)
         {
             List<Signal> signals = new List<Signal>();
             if (tree.Type == CT_SIGNAL_DECLARATION)
             {
                 string type = GrammarTreeToString.ToMyString2(tree.GetChild(1));
-                int count = 0;
-                // Width of a ranged type is the span of its literal bounds plus one, for example
-                // "7 downto 0" gives 1 + |7 - 0| = 8 and "0 to 3" gives 4; a type without a range,
-                // or with a bound that is not a number such as "n - 1", counts as 1.
-                int lo, hi;
-                if (tree.GetChild(1).GetChild(0).ChildCount == 4 && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(1).GetChild(0).GetChild(2).GetChild(0)), out lo) && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(1).GetChild(0).GetChild(2).GetChild(2)), out hi)) count = 1 + Math.Abs(lo - hi); else count = 1;
+                int count = TypeWidth(tree.GetChild(1));
                 string value = "";
                 // The default text is read from child 2 whether the declaration has three or four
                 // children.
@@ -480,9 +487,7 @@ namespace VHDL2XML
                     if (tree.GetChild(i).Type == SIGNAL_TYPE)
                     {
                         type = GrammarTreeToString.ToMyString2(tree.GetChild(i));
-                        // Same width rule as signal declarations: "15 downto 0" gives 16.
-                        int lo, hi;
-                        if (tree.GetChild(i).GetChild(0).ChildCount == 4 && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(i).GetChild(0).GetChild(2).GetChild(0)), out lo) && Int32.TryParse(GrammarTreeToString.ToMyString2(tree.GetChild(i).GetChild(0).GetChild(2).GetChild(2)), out hi)) count = 1 + Math.Abs(lo - hi); else count = 1;
+                        count = TypeWidth(tree.GetChild(i));
                     }
                     else if (tree.GetChild(i).Type == MODE)
                     {
