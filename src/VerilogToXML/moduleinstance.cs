@@ -169,9 +169,10 @@ public class ModuleInstance
             {
                 // Part select [a:b] marks |b - a| + 1 bits, net bits from the lower bound and port
                 // bits from 0. For example, [5:2] marks net bits 2 to 5 onto port bits 0 to 3.
+                int low = Math.Min(Convert.ToInt32(tree.GetChild(index + 7).Text), Convert.ToInt32(tree.GetChild(index + 5).Text));
                 for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 7).Text) - Convert.ToInt32(tree.GetChild(index + 5).Text)) + 1; i++)
                 {
-                    pc.NetBitList[Math.Min(Convert.ToInt32(tree.GetChild(index + 7).Text), Convert.ToInt32(tree.GetChild(index + 5).Text)) + i] = true;
+                    pc.NetBitList[low + i] = true;
                     pc.PortBitList[i] = true;
                 }
                 net.Connections.Add(pc);
@@ -296,9 +297,10 @@ public class ModuleInstance
             {
 
                 // Same counting as the named part select: |b - a| + 1 bits, net from the lower bound, port from 0.
+                int low = Math.Min(Convert.ToInt32(tree.GetChild(index + 4).Text), Convert.ToInt32(tree.GetChild(index + 2).Text));
                 for (int i = 0; i < Math.Abs(Convert.ToInt32(tree.GetChild(index + 4).Text) - Convert.ToInt32(tree.GetChild(index + 2).Text)) + 1; i++)
                 {
-                    pc.NetBitList[Math.Min(Convert.ToInt32(tree.GetChild(index + 4).Text), Convert.ToInt32(tree.GetChild(index + 2).Text)) + i] = true;
+                    pc.NetBitList[low + i] = true;
                     pc.PortBitList[i] = true;
                 }
                 net.Connections.Add(pc);
