@@ -494,7 +494,7 @@ namespace Antlr.Vhdl {
 					s = -1;
 					// A SEMI is accepted without any predicate; each operator token also needs
 					// synpred474.
-					if ( (LA256_1 == SEMI) ) { s = QUANTITY; }
+					if ( (LA256_1 == SEMI) ) { s = 29; }
 					else if ( (LA256_1 == DOUBLESTAR) && (synpred474_vamsCSharp3()) ) { s = 20; }
 					else if ( (LA256_1 == MUL) && (synpred474_vamsCSharp3()) ) { s = 21; }
 					else if ( (LA256_1 == DIV) && (synpred474_vamsCSharp3()) ) { s = 22; }
