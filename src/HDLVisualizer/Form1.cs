@@ -333,7 +333,7 @@ namespace HDLVisualizer.SystemCToXML
                     temp += actual.Substring(0, tmp1);
                     // The path is written into a bash script and a makefile, where an unescaped
                     // space would split it into two words.
-                    temp += "\\\\ ";
+                    temp += "\\ ";
                     actual = actual.Remove(0, tmp1 + 1);
                 }
 
