@@ -213,7 +213,7 @@ namespace VHDL2XML
                                     {
                                         int p = -1;
                                         if (str2 != "")
-                                            p = Int32.Parse(str2.Replace("(", "").Replace(")", ""));
+                                            p = VHDLToXML.RangeIndex(str2);
                                         // For an input, the qualified formal receives the actual's
                                         // text. Spaces are removed from the range and the value is
                                         // padded for later substitution.
@@ -223,7 +223,7 @@ namespace VHDL2XML
                                     {//zistime ake sigali ma v sebe , v cykle zamenime vsetko co sa da na to ineho
                                         int p = -1;
                                         if (rangeName1 != "")
-                                            p = Int32.Parse(rangeName1.Replace("(", "").Replace(")", ""));
+                                            p = VHDLToXML.RangeIndex(rangeName1);
                                         // For an output, the direction is reversed: the actual
                                         // receives the qualified formal, for example " u1.q(2) ".
                                         portvalues.Add(s, p, " " + Instances[j].InstanceName + "." + str1 + UpravRangeName(str2) + " ");
@@ -505,7 +505,7 @@ namespace VHDL2XML
 		int ch ;
 		int pin = -1;
                 if (rangeName != "")
-                    pin = Int32.Parse(rangeName.Replace("(", "").Replace(")", ""));
+                    pin = VHDLToXML.RangeIndex(rangeName);
                 // Stored without trailing padding, unlike the port-map values.
                 portvalues.Add( strVal , pin, " "+tree.GetChild(2).ToMyString2());
 		Signal s2 = null;
@@ -551,9 +551,9 @@ namespace VHDL2XML
                                         r2.Port.setBValue(tree.GetChild(2).ToMyString2(), 0);
                                 else
                                     if (IsStructure)
-                                        r2.Port.setValue(tree.GetChild(2).ToMyString2(), Int32.Parse(rangeName.Replace("(", "").Replace(")", "")));
+                                        r2.Port.setValue(tree.GetChild(2).ToMyString2(), VHDLToXML.RangeIndex(rangeName));
                                     else
-                                        r2.Port.setBValue(tree.GetChild(2).ToMyString2(), Int32.Parse(rangeName.Replace("(", "").Replace(")", "")));
+                                        r2.Port.setBValue(tree.GetChild(2).ToMyString2(), VHDLToXML.RangeIndex(rangeName));
                                 break;
                             }
                         }
@@ -566,9 +566,9 @@ namespace VHDL2XML
                         r2.RangeName = rangeName;
                         if (rangeName != "")
                             if (IsStructure)
-                                r2.Port.setValue(tree.GetChild(2).ToMyString2(), Int32.Parse(rangeName.Replace("(", "").Replace(")", "")));
+                                r2.Port.setValue(tree.GetChild(2).ToMyString2(), VHDLToXML.RangeIndex(rangeName));
                             else
-                                r2.Port.setBValue(tree.GetChild(2).ToMyString2(), Int32.Parse(rangeName.Replace("(", "").Replace(")", "")));
+                                r2.Port.setBValue(tree.GetChild(2).ToMyString2(), VHDLToXML.RangeIndex(rangeName));
                     }
                 }
                 // A target found nowhere becomes a global port Connection.

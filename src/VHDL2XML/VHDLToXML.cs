@@ -1094,6 +1094,15 @@ namespace VHDL2XML
             return res;
         }
         /// <summary>
+        /// The index in a range name from ExtractRangeName, for example "(2)" gives 2; a slice such
+        /// as "(3downto0)", or an index that is not a number, gives -1, the whole name.
+        /// </summary>
+        public static int RangeIndex(string rangeName)
+        {
+            int index;
+            return Int32.TryParse(rangeName.Replace("(", "").Replace(")", ""), out index) ? index : -1;
+        }
+        /// <summary>
         /// Assigns layout rectangles. Instances fed by IN connections form the first column at x =
         /// 300. Each later wave of instances driven by the previous column is placed 390 to the
         /// right, and anything still unplaced goes in a final column.

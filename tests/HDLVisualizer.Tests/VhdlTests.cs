@@ -44,6 +44,14 @@ namespace HDLVisualizer.Tests
             Ports a = ports.Single(p => p.GetName() == "a" && p.GetModulePath() == "top(rtl)");
             Assert.Contains(a.GetSignal(0).GetPortList(), p => p.GetModulePath() == "top(rtl).u1" && p.GetName() == "d");
 
+            // slices as a port map formal and actual and as a conditional assignment target
+            string sliced = System.IO.File.ReadAllText(TestData.Path("vhdl/top.vhdl"))
+                .Replace("d => a, q => s1", "d(7 downto 0) => a, q => s1(7 downto 0)")
+                .Replace("y <= s1 when sel = '1' else s2;", "y(3 downto 0) <= s1(3 downto 0) when sel = '1' else s2(3 downto 0);");
+            Parse(sliced).GenerateXML().Save(file);
+            XMLParser.ParseFile(file, out modules, out ports, out signals, out language);
+            Assert.Contains(signals, s => s.GetName() == "s1" && s.GetPortList().Any(p => p.GetModulePath() == "top(rtl).u1" && p.GetName() == "q"));
+
             // a port and a signal whose range bound names a generic
             string generic = "entity g is generic (n : integer := 4); port (d : in bit_vector(n - 1 downto 0); q : out bit); end g;\n"
                 + "architecture rtl of g is signal s : bit_vector(n - 1 downto 0); begin s <= d; q <= s(0); end rtl;\n";
