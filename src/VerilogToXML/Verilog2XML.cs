@@ -595,10 +595,10 @@ namespace VerilogToXML
                                 Groups.Add(currentGroup);
                             }
 
-                            // A bit joins the group of the lowest earlier bit that the same
-                            // connection also touches, so contiguous slices of one port become one
-                            // signal. For a 4-bit net where one port connects bits 0 to 2, the
-                            // groups become {0,1,2} and {3}.
+                            // A bit joins the group that holds the lowest earlier bit that the
+                            // first connection touching it also touches, so contiguous slices of
+                            // one port become one signal. For a 4-bit net where one port connects
+                            // bits 0 to 2, the groups become {0,1,2} and {3}.
                             for (int currentBit = 1; currentBit < n.Range; currentBit++)
                             {
 
@@ -611,14 +611,14 @@ namespace VerilogToXML
                                         {
                                             if (portconnection.NetBitList[previousBit])
                                             {
-                                                //Add if the groups index are different
-                                                if (!Groups[previousBit].Contains(currentBit))
+                                                //Add if the bit has not joined a group yet, to the group that holds previousBit
+                                                if (!groupsToRemove.Contains(currentBit))
                                                 {
-                                                    Groups[previousBit].Add(currentBit);
+                                                    Groups.Find(group => group.Contains(previousBit)).Add(currentBit);
                                                     // Removal runs after the scan, and from the end of
                                                     // the list, so indices taken before any removal
-                                                    // still point at the right groups. This holds only
-                                                    // while the recorded bits are ascending and unique.
+                                                    // still point at the right groups, as the recorded
+                                                    // bits are ascending and unique.
                                                     groupsToRemove.Add(currentBit); // Remove(currentBit)
                                                 }
                                                 break;
@@ -749,10 +749,10 @@ namespace VerilogToXML
                                         {
                                             if (portconnection.NetBitList[previousBit])
                                             {
-                                                //Add if the groups index are different
-                                                if (!Groups[previousBit].Contains(currentBit))
+                                                //Add if the bit has not joined a group yet, to the group that holds previousBit
+                                                if (!groupsToRemove.Contains(currentBit))
                                                 {
-                                                    Groups[previousBit].Add(currentBit);
+                                                    Groups.Find(group => group.Contains(previousBit)).Add(currentBit);
                                                     groupsToRemove.Add(currentBit); // Remove(currentBit)
                                                 }
                                                 break;

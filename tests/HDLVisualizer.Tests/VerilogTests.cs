@@ -60,11 +60,12 @@ namespace HDLVisualizer.Tests
             Assert.Equal(new[] { "top.y", "top.g1.y" }, Joins(signals, "y"));
             Assert.Equal(5, signals.Count);
 
-            // a bus in two slices, and a net whose initial value names a port
+            // a bus in two slices, a bus in overlapping slices, and a net whose initial value names a port
             signals = Xhdl("slices.v", out modules, out ports);
             Assert.Equal(new[] { "top.d1.o top.r1.i", "top.d2.o top.r2.i" },
                          signals.Where(s => s.GetName() == "w").Select(s => string.Join(" ", s.GetPortList().Select(p => p.GetModulePath() + "." + p.GetName()))));
             Assert.Equal(new[] { "top.a", "top.d1.i" }, Joins(signals, "a"));
+            Assert.Equal(new[] { "top.o1.o", "top.o2.i" }, Joins(signals, "m"));
         }
 
         [Fact]
