@@ -21,8 +21,7 @@ namespace VerilogToXML
 
         /// <summary>
         /// Instances reached below the top modules, in depth-first order. Each GenerateXML call
-        /// appends to it and never clears it, so the instance list and mipath grow with every call
-        /// on the same object.
+        /// clears it and mipath before filling them again.
         /// </summary>
         public List<ModuleInstance> mi = new List<ModuleInstance>();
         /// <summary>
@@ -559,7 +558,8 @@ namespace VerilogToXML
             // Top paths are added before AddInstances, so mipath[0..topm.Count-1] lines up with
             // topm and the rest lines up with mi.
             List<Module> topm = getTopModules();
-            
+            mi.Clear();
+            mipath.Clear();
 
             foreach (Module m in topm)
             {
@@ -714,8 +714,7 @@ namespace VerilogToXML
                 mindex++;
             }
 
-            // mindex continues past the top modules, so mi[k] uses mipath[topm.Count + k]. This
-            // holds only on the first call, because mi and mipath are never cleared.
+            // mindex continues past the top modules, so mi[k] uses mipath[topm.Count + k].
             foreach (ModuleInstance mins in mi)
             {
                 //Generate signals

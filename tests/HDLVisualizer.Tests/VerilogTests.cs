@@ -60,6 +60,12 @@ namespace HDLVisualizer.Tests
             Assert.Equal(new[] { "top.y", "top.g1.y" }, Joins(signals, "y"));
             Assert.Equal(5, signals.Count);
 
+            // a second GenerateXML on the same object gives the same XHDL
+            Verilog2XML verilog = new Verilog2XML();
+            verilog.AddVerilogFile(TestData.Path("verilog/top.v"));
+            verilog.Parse();
+            Assert.Equal(verilog.GenerateXML("top.v").ToString(), verilog.GenerateXML("top.v").ToString());
+
             // a bus in two slices, a bus in overlapping slices, and a net whose initial value names a port
             signals = Xhdl("slices.v", out modules, out ports);
             Assert.Equal(new[] { "top.d1.o top.r1.i", "top.d2.o top.r2.i" },
